@@ -1,0 +1,6 @@
+// Stand-in for the Android framework class of this name: plain and minimal, for the bindings.
+package android.widget;
+
+public interface ListAdapter {
+    int getCount();
+}

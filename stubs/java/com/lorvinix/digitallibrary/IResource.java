@@ -1,0 +1,5 @@
+// Stand-in for the library's open resource.
+package com.lorvinix.digitallibrary;
+
+public interface IResource {
+}
