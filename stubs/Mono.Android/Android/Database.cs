@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Android.Database
 {
 	[Register ("android/database/Cursor", "", "Android.Database.ICursorInvoker")]
-	public interface ICursor : Java.IO.ICloseable
+	public partial interface ICursor : Java.IO.ICloseable
 	{
 		int Count { get; }
 		bool MoveToFirst ();

@@ -7,7 +7,7 @@ using Java.Interop;
 namespace Android.Content
 {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	public abstract class Context : Java.Lang.Object
+	public abstract partial class Context : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -22,7 +22,7 @@ namespace Android.Content
 	}
 
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
-	public class Intent : Java.Lang.Object
+	public partial class Intent : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -41,7 +41,7 @@ namespace Android.Content
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
-	public class Activity : Android.Content.Context
+	public partial class Activity : Android.Content.Context
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Activity", typeof (Activity));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -50,7 +50,7 @@ namespace Android.App
 	}
 
 	[Register ("android/app/Application", DoNotGenerateAcw = true)]
-	public class Application : Android.Content.Context
+	public partial class Application : Android.Content.Context
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Application", typeof (Application));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -62,7 +62,7 @@ namespace Android.App
 namespace Android.OS
 {
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
-	public sealed class Bundle : Java.Lang.Object
+	public sealed partial class Bundle : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Bundle", typeof (Bundle));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -106,7 +106,7 @@ namespace Android.OS
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public sealed class Uri : Java.Lang.Object
+	public sealed partial class Uri : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/net/Uri", typeof (Uri));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -130,7 +130,7 @@ namespace Android.Net
 namespace Android.Graphics.Drawables
 {
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
-	public class Drawable : Java.Lang.Object
+	public partial class Drawable : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/drawable/Drawable", typeof (Drawable));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -142,7 +142,7 @@ namespace Android.Graphics.Drawables
 namespace Android.Util
 {
 	[Register ("android/util/AttributeSet", "", "Android.Util.IAttributeSetInvoker")]
-	public interface IAttributeSet : IJavaObject, IJavaPeerable
+	public partial interface IAttributeSet : IJavaObject, IJavaPeerable
 	{
 	}
 
@@ -156,7 +156,7 @@ namespace Android.Util
 	}
 
 	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
-	public class Pair : Java.Lang.Object
+	public partial class Pair : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/util/Pair", typeof (Pair));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -172,7 +172,7 @@ namespace Android.Util
 namespace Android.Views
 {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
-	public class View : Java.Lang.Object
+	public partial class View : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View", typeof (View));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -181,7 +181,7 @@ namespace Android.Views
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
-	public class ViewGroup : View
+	public partial class ViewGroup : View
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ViewGroup", typeof (ViewGroup));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -190,7 +190,7 @@ namespace Android.Views
 	}
 
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
-	public class LayoutInflater : Java.Lang.Object
+	public partial class LayoutInflater : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/LayoutInflater", typeof (LayoutInflater));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -202,7 +202,7 @@ namespace Android.Views
 namespace Android.Widget
 {
 	[Register ("android/widget/FrameLayout", DoNotGenerateAcw = true)]
-	public class FrameLayout : Android.Views.ViewGroup
+	public partial class FrameLayout : Android.Views.ViewGroup
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/FrameLayout", typeof (FrameLayout));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -211,7 +211,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
-	public class TextView : Android.Views.View
+	public partial class TextView : Android.Views.View
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/TextView", typeof (TextView));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -220,7 +220,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
-	public class AdapterView : Android.Views.ViewGroup
+	public partial class AdapterView : Android.Views.ViewGroup
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/AdapterView", typeof (AdapterView));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -228,7 +228,7 @@ namespace Android.Widget
 		protected AdapterView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		[Register ("android/widget/AdapterView$OnItemClickListener", "", "Android.Widget.AdapterView+IOnItemClickListenerInvoker")]
-		public interface IOnItemClickListener : IJavaObject, IJavaPeerable
+		public partial interface IOnItemClickListener : IJavaObject, IJavaPeerable
 		{
 		}
 
@@ -243,7 +243,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
-	public class ListView : AdapterView
+	public partial class ListView : AdapterView
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/ListView", typeof (ListView));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -252,7 +252,7 @@ namespace Android.Widget
 	}
 
 	[Register ("android/widget/ListAdapter", "", "Android.Widget.IListAdapterInvoker")]
-	public interface IListAdapter : IJavaObject, IJavaPeerable
+	public partial interface IListAdapter : IJavaObject, IJavaPeerable
 	{
 	}
 
@@ -269,7 +269,7 @@ namespace Android.Widget
 namespace AndroidX.AppCompat.App
 {
 	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
-	public class AppCompatActivity : Android.App.Activity
+	public partial class AppCompatActivity : Android.App.Activity
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/app/AppCompatActivity", typeof (AppCompatActivity));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -281,7 +281,7 @@ namespace AndroidX.AppCompat.App
 namespace AndroidX.AppCompat.Widget
 {
 	[Register ("androidx/appcompat/widget/Toolbar", DoNotGenerateAcw = true)]
-	public class Toolbar : Android.Views.ViewGroup
+	public partial class Toolbar : Android.Views.ViewGroup
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/widget/Toolbar", typeof (Toolbar));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -293,7 +293,7 @@ namespace AndroidX.AppCompat.Widget
 namespace AndroidX.Fragment.App
 {
 	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
-	public class Fragment : Java.Lang.Object
+	public partial class Fragment : Java.Lang.Object
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/Fragment", typeof (Fragment));
 		public override JniPeerMembers JniPeerMembers => _members;
@@ -302,7 +302,7 @@ namespace AndroidX.Fragment.App
 	}
 
 	[Register ("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
-	public class DialogFragment : Fragment
+	public partial class DialogFragment : Fragment
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/fragment/app/DialogFragment", typeof (DialogFragment));
 		public override JniPeerMembers JniPeerMembers => _members;
