@@ -135,8 +135,9 @@ namespace Android.Runtime
 		{
 			if (global == IntPtr.Zero)
 				return;
+			var hash = IdentityHash (global);
 			lock (peers) {
-				foreach (var list in peers.Values)
+				if (peers.TryGetValue (hash, out var list))
 					list.RemoveAll (p => p.Handle == global);
 			}
 			Jni.DeleteGlobalRef (global);
@@ -317,7 +318,8 @@ namespace Android.Runtime
 					// The nearest bound declaration of the overridden method carries the connector.
 					for (var d = m.DeclaringType.BaseType; d != null; d = d.BaseType) {
 						var bm = d.GetMethods (all).FirstOrDefault (x => x.GetBaseDefinition () == b);
-						var r = bm?.GetCustomAttribute<RegisterAttribute> (false);
+						var r = bm?.GetCustomAttribute<RegisterAttribute> (false)
+							?? d.GetProperties (all).FirstOrDefault (p => p.GetMethod == bm || p.SetMethod == bm)?.GetCustomAttribute<RegisterAttribute> (false);
 						if (r != null && !NeedsJavaSubclass (d)) {
 							AddMethod (r, d);
 							break;
