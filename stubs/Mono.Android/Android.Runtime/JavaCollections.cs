@@ -28,8 +28,8 @@ namespace Android.Runtime
 		{
 			if (value == null || type.IsInstanceOfType (value))
 				return value;
-			if (value is IJavaObject j && typeof (IJavaObject).IsAssignableFrom (type))
-				return JavaConvert.FromLocal (Jni.NewLocalRef (j.Handle), JniHandleOwnership.TransferLocalRef, type);
+			if (typeof (IJavaObject).IsAssignableFrom (type))
+				return JavaConvert.FromLocal (value is IJavaObject j ? Jni.NewLocalRef (j.Handle) : JavaConvert.ToLocal (value), JniHandleOwnership.TransferLocalRef, type);
 			return Convert.ChangeType (value, Nullable.GetUnderlyingType (type) ?? type);
 		}
 

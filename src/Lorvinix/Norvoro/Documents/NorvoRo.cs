@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Java.Interop;
 using System;
-using System.Collections.Generic;
 namespace Com.Lorvinix.Norvoro.Documents {
 	/// <java-name>
 	/// com/lorvinix/norvoro/documents/CreateNewDocumentFragment

@@ -1,23 +1,8 @@
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Com.Lorvinix.Norvoro.Reading
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lorvinix.norvoro.reading']/interface[@name='IDocumentPanelArguments']"
-	[Register ("com/lorvinix/norvoro/reading/IDocumentPanelArguments", "", "Com.Lorvinix.Norvoro.Reading.IDocumentPanelArgumentsInvoker")]
-	internal interface IDocumentPanelArguments : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.norvoro.reading']/interface[@name='IDocumentPanelArguments']/method[@name='getDocumentId' and count(parameter)=0]"
-		[Register ("getDocumentId", "()Ljava/lang/String;", "GetGetDocumentIdHandler:Com.Lorvinix.Norvoro.Reading.IDocumentPanelArgumentsInvoker, Bindings.NorvoRo")]
-		string DocumentId { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.norvoro.reading']/interface[@name='IDocumentPanelArguments']/method[@name='getDocumentTitle' and count(parameter)=0]"
-		[Register ("getDocumentTitle", "()Ljava/lang/String;", "GetGetDocumentTitleHandler:Com.Lorvinix.Norvoro.Reading.IDocumentPanelArgumentsInvoker, Bindings.NorvoRo")]
-		string DocumentTitle { get; }
-
-	}
-
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.lorvinix.norvoro.reading']/interface[@name='IDocumentPanelArguments']"
 	[global::Android.Runtime.Register ("com/lorvinix/norvoro/reading/IDocumentPanelArguments", DoNotGenerateAcw=true)]
 	internal class IDocumentPanelArgumentsInvoker : global::Java.Lang.Object, IDocumentPanelArguments {
