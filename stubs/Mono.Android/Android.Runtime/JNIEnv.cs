@@ -3,6 +3,8 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Reflection;
+using System.Reflection.Emit;
 using System.Threading;
 using Java.Interop;
 
@@ -116,7 +118,28 @@ namespace Android.Runtime
 			Expression body = invoke.ReturnType == typeof (void)
 				? Expression.TryCatch (call, Expression.Catch (ex, raise))
 				: Expression.TryCatch (call, Expression.Catch (ex, Expression.Block (raise, Expression.Default (invoke.ReturnType))));
-			return Expression.Lambda (dlg.GetType (), body, parameters).Compile ();
+			return Expression.Lambda (NativeType (dlg.GetType (), invoke), body, parameters).Compile ();
+		}
+
+		// A callback typed Func<...> or Action<...> cannot be marshalled to a function pointer; it is
+		// compiled to a non-generic delegate type of the same signature instead.
+		static readonly ConcurrentDictionary<Type, Type> native_types = new ConcurrentDictionary<Type, Type> ();
+		static ModuleBuilder native_module;
+
+		static Type NativeType (Type type, MethodInfo invoke)
+		{
+			if (!type.IsGenericType)
+				return type;
+			return native_types.GetOrAdd (type, t => {
+				lock (native_types) {
+					native_module ??= AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JniMarshalDelegates"), AssemblyBuilderAccess.Run).DefineDynamicModule ("JniMarshalDelegates");
+					var builder = native_module.DefineType ("_JniMarshal_" + native_types.Count, TypeAttributes.Public | TypeAttributes.Sealed, typeof (MulticastDelegate));
+					const MethodImplAttributes runtime = MethodImplAttributes.Runtime | MethodImplAttributes.Managed;
+					builder.DefineConstructor (MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.RTSpecialName, CallingConventions.Standard, new [] { typeof (object), typeof (IntPtr) }).SetImplementationFlags (runtime);
+					builder.DefineMethod ("Invoke", MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Virtual, invoke.ReturnType, invoke.GetParameters ().Select (p => p.ParameterType).ToArray ()).SetImplementationFlags (runtime);
+					return builder.CreateType ();
+				}
+			});
 		}
 
 		static unsafe void Raise (Exception e)
