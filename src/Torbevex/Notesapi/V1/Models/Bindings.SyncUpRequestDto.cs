@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
@@ -54,7 +53,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051:Remove unused private members", Justification = "Required to satisfy Xamarin.Android Designer; analyzer doesn't understand requirement.")]
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE1006:Naming rule violation", Justification = "Unable to change without causing breaking changes.")]
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected SyncUpRequestDto (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -282,7 +280,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0051:Remove unused private members", Justification = "Required to satisfy Xamarin.Android Designer; analyzer doesn't understand requirement.")]
             [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE1006:Naming rule violation", Justification = "Unable to change without causing breaking changes.")]
-            [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 			protected Builder (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 			{

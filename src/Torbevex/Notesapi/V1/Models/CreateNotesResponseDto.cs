@@ -96,7 +96,7 @@ namespace Com.Torbevex.Notesapi.V1.Models
 			return JavaList<Com.Torbevex.Facility.ServiceResultOfT>.ToLocalJniHandle (self.Results);
 		}
 
-		public virtual IList<Com.Torbevex.Facility.ServiceResultOfT> Results {
+		public virtual unsafe IList<Com.Torbevex.Facility.ServiceResultOfT> Results {
 			[Register ("getResults", "()Ljava/util/List;", "GetGetResultsHandler")]
 			get {
 				const string id = "getResults.()Ljava/util/List;";
@@ -149,7 +149,7 @@ namespace Com.Torbevex.Notesapi.V1.Models
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Builder ()
+			public unsafe Builder ()
 				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				const string signature = "()V";
@@ -230,7 +230,7 @@ namespace Com.Torbevex.Notesapi.V1.Models
 			}
 
 			[Register ("build", "()Lcom/torbevex/notesapi/v1/models/CreateNotesResponseDto;", "GetBuildHandler")]
-			public virtual CreateNotesResponseDto Build ()
+			public virtual unsafe CreateNotesResponseDto Build ()
 			{
 				const string id = "build.()Lcom/torbevex/notesapi/v1/models/CreateNotesResponseDto;";
 				var result = _members.InstanceMethods.InvokeVirtualObjectMethod (id, this, null);

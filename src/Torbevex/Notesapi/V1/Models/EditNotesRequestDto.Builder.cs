@@ -16,7 +16,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_getAnchorSettings;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 			static IntPtr n_GetAnchorSettings (IntPtr jnienv, IntPtr native__this)
 			{
 				// The receiver reference belongs to the JNI caller, so it is wrapped without
@@ -39,7 +38,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_setAnchorSettings_Lcom_torbevex_notesapi_v1_models_NoteAnchorSettingsDto_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 			static void n_SetAnchorSettings_Lcom_torbevex_notesapi_v1_models_NoteAnchorSettingsDto_ (IntPtr jnienv, IntPtr native__this, IntPtr native_anchorSettings)
 			{
 				// This is called from Java. The receiver belongs to the caller's frame, so it is
@@ -88,7 +86,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_getIds;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 			static IntPtr n_GetIds (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -105,7 +102,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_setIds_Ljava_util_List_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 			static void n_SetIds_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ids)
 			{
 				global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -150,7 +146,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_getNoteFields;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 			static IntPtr n_GetNoteFields (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -166,7 +161,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_setNoteFields_Ljava_util_List_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 			static void n_SetNoteFields_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_noteFields)
 			{
 				global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -208,7 +202,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_getOperation;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 			static IntPtr n_GetOperation (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -224,7 +217,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_setOperation_Lcom_torbevex_notesapi_v1_models_NoteOperationDto_;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 			static void n_SetOperation_Lcom_torbevex_notesapi_v1_models_NoteOperationDto_ (IntPtr jnienv, IntPtr native__this, IntPtr native_operation)
 			{
 				global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -266,7 +258,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 				return cb_build;
 			}
 
-			[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 			static IntPtr n_Build (IntPtr jnienv, IntPtr native__this)
 			{
 				global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

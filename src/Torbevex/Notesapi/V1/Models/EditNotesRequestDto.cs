@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 namespace Com.Torbevex.Notesapi.V1.Models
@@ -166,7 +165,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 			return cb_getAnchorSettings;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetAnchorSettings (IntPtr jnienv, IntPtr native__this)
 		{
 			// This is called from Java. The receiver reference belongs to the JNI caller, so it is
@@ -185,7 +183,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 			return cb_getIds;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetIds (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -201,7 +198,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 			return cb_getNoteFields;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetNoteFields (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -216,7 +212,6 @@ namespace Com.Torbevex.Notesapi.V1.Models
 			return cb_getOperation;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetOperation (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.EditNotesRequestDto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
@@ -432,7 +431,7 @@ namespace Com.Torbevex.Notesapi.V1.Models {
 			}
 
 			[Register (".ctor", "()V", "")]
-			public Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// When a Java instance already backs this builder, return early so a second one is
 				// not created.

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using Com.Torbevex.Notesapi.V1.Models;
 using Java.Interop;
 using Android.Runtime;
 

@@ -1,0 +1,82 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Torbevex.Notesapi.V1.Models {
+	/// <summary>
+	/// Binds the Java model of one facet a notes search asks for. DoNotGenerateAcw means the existing
+	/// Java class is used as it is.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/torbevex/notesapi/v1/models/NoteFacetRequestDto", DoNotGenerateAcw=true)]
+	public class NoteFacetRequestDto : global::Java.Lang.Object {
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/torbevex/notesapi/v1/models/NoteFacetRequestDto", typeof (NoteFacetRequestDto));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected NoteFacetRequestDto (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe NoteFacetRequestDto (string name)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A handle is already present when this peer is activated for an existing Java object.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+				__args [0] = new global::Java.Interop.JniArgumentValue (native_name);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
+
+		static Delegate cb_getName;
+#pragma warning disable 0169
+		static Delegate GetGetNameHandler ()
+		{
+			if (cb_getName == null)
+				cb_getName = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetName);
+			return cb_getName;
+		}
+
+		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Torbevex.Notesapi.V1.Models.NoteFacetRequestDto __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.NoteFacetRequestDto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Name);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe string Name {
+			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			get {
+				const string __id = "getName.()Ljava/lang/String;";
+				return JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
+}
