@@ -65,5 +65,18 @@ namespace Com.Torbevex.Facility
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.facility']/class[@name='ServiceResultOfT']/method[@name='getValue' and count(parameter)=0]"
+		public unsafe global::Java.Lang.Object Value {
+			[Register ("getValue", "()Ljava/lang/Object;", "")]
+			get {
+				const string __id = "getValue.()Ljava/lang/Object;";
+
+				// T is erased, so the value comes back as the most derived bound type of the Java
+				// object; callers cast it to the response type they expect.
+				JniObjectReference __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 	}
 }

@@ -85,7 +85,7 @@ namespace Com.Torbevex.Homepageprayerlistapi {
   /// The ! only silences the nullable warning. A null Java string still comes back as null despite
   /// the non-nullable type.
   /// </summary>
-  public string Day {
+  public unsafe string Day {
    // Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.homepageprayerlistapi']/class[@name='PrayerListDto']/method[@name='getDay' and count(parameter)=0]"
    [Register ("getDay", "()Ljava/lang/String;", "")]
    get {
@@ -97,7 +97,7 @@ namespace Com.Torbevex.Homepageprayerlistapi {
    }
   }
 
-  public string DocumentId {
+  public unsafe string DocumentId {
    // Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.homepageprayerlistapi']/class[@name='PrayerListDto']/method[@name='getDocumentId' and count(parameter)=0]"
    [Register ("getDocumentId", "()Ljava/lang/String;", "")]
    get {
@@ -107,7 +107,7 @@ namespace Com.Torbevex.Homepageprayerlistapi {
    }
   }
 
-  public bool IsToday {
+  public unsafe bool IsToday {
    // Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.homepageprayerlistapi']/class[@name='PrayerListDto']/method[@name='isToday' and count(parameter)=0]"
    [Register ("isToday", "()Z", "")]
    get {
@@ -116,7 +116,7 @@ namespace Com.Torbevex.Homepageprayerlistapi {
    }
   }
 
-  public int MoreCount {
+  public unsafe int MoreCount {
    // Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.homepageprayerlistapi']/class[@name='PrayerListDto']/method[@name='getMoreCount' and count(parameter)=0]"
    [Register ("getMoreCount", "()I", "")]
    get {
@@ -129,7 +129,7 @@ namespace Com.Torbevex.Homepageprayerlistapi {
   /// Every read calls Java again and wraps a new local reference, so store the result instead of
   /// reading it repeatedly in a loop.
   /// </summary>
-  public IList<string>? Prayers {
+  public unsafe IList<string>? Prayers {
    // Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.homepageprayerlistapi']/class[@name='PrayerListDto']/method[@name='getPrayers' and count(parameter)=0]"
    [Register ("getPrayers", "()Ljava/util/List;", "")]
    get {
@@ -143,7 +143,7 @@ namespace Com.Torbevex.Homepageprayerlistapi {
   /// Raw integer form of the status. StatusEnum returns the same state as a PrayerListStatus
   /// object.
   /// </summary>
-  public int Status {
+  public unsafe int Status {
    // Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.homepageprayerlistapi']/class[@name='PrayerListDto']/method[@name='getStatus' and count(parameter)=0]"
    [Register ("getStatus", "()I", "")]
    get {
@@ -152,7 +152,7 @@ namespace Com.Torbevex.Homepageprayerlistapi {
    }
   }
 
-  public string Title {
+  public unsafe string Title {
    // Metadata.xml XPath method reference: path="/api/package[@name='com.torbevex.homepageprayerlistapi']/class[@name='PrayerListDto']/method[@name='getTitle' and count(parameter)=0]"
    [Register ("getTitle", "()Ljava/lang/String;", "")]
    get {

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Torbevex.Notesapi.V1.Models {
 	/// <summary>
-	/// Binds the Java model of an operation applied to notes. The other models hand it on by reference,
-	/// as a field or a list element, so only the peer plumbing is bound.
+	/// Binds the Java model of an operation applied to notes: the note whose set fields it writes and
+	/// the move it makes. Only the constructor is bound; the other models hand it on by reference.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/torbevex/notesapi/v1/models/NoteOperationDto", DoNotGenerateAcw=true)]
 	public class NoteOperationDto : global::Java.Lang.Object {
@@ -38,5 +38,27 @@ namespace Com.Torbevex.Notesapi.V1.Models {
 		/// read back from another model.
 		/// </summary>
 		protected NoteOperationDto (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "(Lcom/torbevex/notesapi/v1/models/NoteDto;Lcom/torbevex/notesapi/v1/models/NoteMoveOperationDto;)V", "")]
+		public unsafe NoteOperationDto (global::Com.Torbevex.Notesapi.V1.Models.NoteDto? note, global::Com.Torbevex.Notesapi.V1.Models.NoteMoveOperationDto? move)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Lcom/torbevex/notesapi/v1/models/NoteDto;Lcom/torbevex/notesapi/v1/models/NoteMoveOperationDto;)V";
+			// A handle is already present when this peer is activated for an existing Java object.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue ((note == null) ? IntPtr.Zero : ((global::Java.Lang.Object) note).Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((move == null) ? IntPtr.Zero : ((global::Java.Lang.Object) move).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (note);
+				global::System.GC.KeepAlive (move);
+			}
+		}
 	}
 }
