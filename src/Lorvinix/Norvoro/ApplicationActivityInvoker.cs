@@ -1,11 +1,6 @@
-using Android.Content;
-using Android.Content.Res;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
 using Java.Interop;
 using System;
-using Java.Lang;
 
 namespace Com.Lorvinix.Norvoro
 {

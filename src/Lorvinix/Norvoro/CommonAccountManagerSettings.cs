@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Runtime;
 using Com.Torbevex.Account;
-using Com.Lorvinix.IO;
 using Java.Interop;
 using System;
 using Java.Lang;

@@ -11,7 +11,7 @@ namespace Com.Lorvinix.Norvoro {
 	/// because the Java class already exists.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorvinix/norvoro/ProductConfiguration", DoNotGenerateAcw=true)]
-	internal class ProductConfigurationInvoker : ProductConfiguration {
+	internal unsafe class ProductConfigurationInvoker : ProductConfiguration {
 		/// <summary>
 		/// Wraps an existing Java reference. The transfer value says whether this peer takes over
 		/// that reference or only borrows it.

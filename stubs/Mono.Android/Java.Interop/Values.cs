@@ -4,9 +4,23 @@ using System.Runtime.InteropServices;
 
 namespace Java.Interop
 {
+	public enum JniObjectReferenceType
+	{
+		Invalid,
+		Local,
+		Global,
+		WeakGlobal,
+	}
+
 	public struct JniObjectReference
 	{
 		public JniObjectReference (IntPtr handle)
+		{
+			Handle = handle;
+		}
+
+		// The stand-in keeps only the handle; the kind of reference is the caller's to manage.
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type)
 		{
 			Handle = handle;
 		}

@@ -4,4 +4,7 @@ package android.app;
 public class Application extends android.content.Context {
     public Application() {
     }
+
+    public void onCreate() {
+    }
 }

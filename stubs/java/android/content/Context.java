@@ -2,4 +2,8 @@
 package android.content;
 
 public abstract class Context {
+    // The stand-in has no manifest: the package is that of the context's class.
+    public String getPackageName() {
+        return getClass().getPackageName();
+    }
 }

@@ -1,0 +1,5 @@
+// Stand-in for the library's interface of this name, for the bindings.
+package com.lorvinix.digitallibrary;
+
+public interface IUserManager {
+}

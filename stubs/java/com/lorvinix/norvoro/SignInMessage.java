@@ -1,0 +1,5 @@
+// Stand-in for the library's class of this name, for the bindings.
+package com.lorvinix.norvoro;
+
+public final class SignInMessage {
+}
