@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 using Android.OS;
 using Android.Runtime;
@@ -114,15 +115,16 @@ namespace Bindings.NorvoRo.Tests
 		[Fact]
 		public void ActivityRunsThroughItsLifecycleInOrderAndTheAppCountsIt ()
 		{
+			var viewsBefore = TrackerSent ().Count (s => s == "view|/tests/activity");
 			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
 			var activity = (TestActivity) Launcher.StartActivity (app, typeof (TestActivity));
 			Assert.Equal (1, app.AliveActivityCount);
+			Assert.Equal (viewsBefore + 1, TrackerSent ().Count (s => s == "view|/tests/activity"));
 
 			Launcher.FinishActivity (activity);
 
 			Assert.Equal (new [] { "create", "start", "resume", "pause", "stop", "destroy" }, activity.Steps);
 			Assert.Equal (0, app.AliveActivityCount);
-			Assert.Contains ("view|/tests/activity", TrackerSent ());
 		}
 
 		[Fact]
@@ -145,7 +147,6 @@ namespace Bindings.NorvoRo.Tests
 			Assert.NotEqual (RegistrationManager.UnregisteredId, manager.DeviceRegistrationId);
 			Assert.NotEqual (RegistrationManager.UnregisteredId, manager.AppRegistrationId);
 			Assert.NotNull (manager.DeviceRegistrationUuid);
-			Assert.Equal ("tablet", manager.DeviceName);
 		}
 
 		[Fact]

@@ -1,7 +1,14 @@
 // A caller of the bindings: builds a service error from its arguments, reports the result it makes,
-// and maps a note colour's stored value back to its constant.
+// and maps a note colour's stored value back to its constant. Then it starts an app as .NET for
+// Android would: its OurApp and ApplicationActivity subclasses, created and driven by the stand-in
+// host, answer Java's calls.
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Android.App;
+using Android.OS;
+using Com.Lorvinix.Digitallibrary;
+using Com.Lorvinix.Norvoro;
 using Com.Torbevex.Facility;
 using Com.Torbevex.Notesapi.V1.Models;
 
@@ -20,3 +27,36 @@ try {
 var color = NoteColor.FromValue (colorValue);
 Console.WriteLine ($"colour '{colorValue}' is {color.Name ()}, constant {color.Ordinal () + 1} of {NoteColor.Values ().Length}");
 Console.WriteLine ("highlights: " + string.Join (", ", NoteHighlight.Values ().Select (h => h.Value)));
+
+// The system's part: the stand-in host creates the app, then runs an activity to resumed and ends it.
+var app = (ExampleApp) Launcher.StartApplication (typeof (ExampleApp));
+var activity = (ExampleActivity) Launcher.StartActivity (app, typeof (ExampleActivity));
+Console.WriteLine ($"activity resumed with theme 0x{activity.Theme:x}, activities alive: {app.AliveActivityCount}");
+Launcher.FinishActivity (activity);
+Console.WriteLine ($"lifecycle: {string.Join (", ", activity.Steps)}; activities alive: {app.AliveActivityCount}");
+
+// The app's Application: Java asks it for the theme of the reading colour scheme.
+class ExampleApp : OurApp
+{
+	public override int GetThemeId (ResourceDisplaySettings.ColorScheme colorScheme) => 0x7f0f0000 + colorScheme.Ordinal ();
+}
+
+// One of the app's screens: Java calls its lifecycle overrides and applies the theme through SetTheme.
+class ExampleActivity : ApplicationActivity
+{
+	public readonly List<string> Steps = new List<string> ();
+	public int Theme;
+
+	public override void SetTheme (int resid)
+	{
+		Theme = resid;
+		base.SetTheme (resid);
+	}
+
+	protected override void OnCreate (Bundle savedInstanceState) { Steps.Add ("create"); base.OnCreate (savedInstanceState); }
+	protected override void OnStart () { Steps.Add ("start"); base.OnStart (); }
+	protected override void OnResumeCore () { Steps.Add ("resume"); base.OnResumeCore (); }
+	protected override void OnPause () { Steps.Add ("pause"); base.OnPause (); }
+	protected override void OnStop () { Steps.Add ("stop"); base.OnStop (); }
+	protected override void OnDestroy () { Steps.Add ("destroy"); base.OnDestroy (); }
+}

@@ -32,7 +32,7 @@ namespace Com.Lorvinix.Digitallibrary {
 
 		IntPtr class_ref;
 
-		public static new IRegistrationManager GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IRegistrationManager GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IRegistrationManager> (handle, transfer);
 		}
@@ -87,7 +87,7 @@ namespace Com.Lorvinix.Digitallibrary {
 
 		IntPtr class_ref;
 
-		public static new IUserManager GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IUserManager GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IUserManager> (handle, transfer);
 		}
@@ -120,7 +120,7 @@ namespace Com.Lorvinix.Digitallibrary {
 	public sealed class PreferencesManager : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/digitallibrary/PreferencesManager", typeof (PreferencesManager));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -144,7 +144,7 @@ namespace Com.Lorvinix.Digitallibrary {
 	public sealed class ResourceSyncManager : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/digitallibrary/ResourceSyncManager", typeof (ResourceSyncManager));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -9,7 +9,7 @@ namespace Com.Lorvinix.Digitallibrary {
 	public sealed class ResourceDisplaySettings : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/digitallibrary/ResourceDisplaySettings", typeof (ResourceDisplaySettings));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -33,7 +33,7 @@ namespace Com.Lorvinix.Digitallibrary {
 		public sealed class ColorScheme : global::Java.Lang.Enum {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/digitallibrary/ResourceDisplaySettings$ColorScheme", typeof (ColorScheme));
 
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 

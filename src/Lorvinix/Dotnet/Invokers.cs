@@ -27,7 +27,7 @@ namespace Com.Lorvinix.Dotnet {
 
 		IntPtr class_ref;
 
-		public static new IToolbarOwner GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IToolbarOwner GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IToolbarOwner> (handle, transfer);
 		}
@@ -100,7 +100,7 @@ namespace Com.Lorvinix.Dotnet {
 
 		IntPtr class_ref;
 
-		public static new IXamarinApi GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IXamarinApi GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IXamarinApi> (handle, transfer);
 		}

@@ -27,7 +27,7 @@ namespace Com.Lorvinix.Navigation {
 
 		IntPtr class_ref;
 
-		public static new INavigable GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static INavigable GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<INavigable> (handle, transfer);
 		}
@@ -102,7 +102,7 @@ namespace Com.Lorvinix.Navigation {
 
 		IntPtr class_ref;
 
-		public static new IScreenNavigator GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IScreenNavigator GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IScreenNavigator> (handle, transfer);
 		}

@@ -9,7 +9,7 @@ namespace Com.Lorvinix.Norvoro {
 	public sealed class LorvinixServicesProviders : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/norvoro/LorvinixServicesProviders", typeof (LorvinixServicesProviders));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -32,7 +32,7 @@ namespace Com.Lorvinix.Norvoro {
 		public sealed class Builder : global::Java.Lang.Object {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/norvoro/LorvinixServicesProviders$Builder", typeof (Builder));
 
-			internal static new IntPtr class_ref {
+			internal static IntPtr class_ref {
 				get { return _members.JniPeerType.PeerReference.Handle; }
 			}
 

@@ -9,7 +9,7 @@ namespace Com.Lorvinix.Norvoro {
 	public sealed class SignInMessage : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/norvoro/SignInMessage", typeof (SignInMessage));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

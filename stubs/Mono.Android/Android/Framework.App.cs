@@ -10,11 +10,6 @@ namespace Android.App
 {
 	public partial class Activity
 	{
-		public unsafe Application Application {
-			[Register ("getApplication", "()Landroid/app/Application;", "")]
-			get => GetObject<Application> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getApplication.()Landroid/app/Application;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-		}
-
 		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
 		protected virtual unsafe void OnCreate (Android.OS.Bundle savedInstanceState)
 		{

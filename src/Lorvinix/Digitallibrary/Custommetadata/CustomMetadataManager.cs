@@ -9,7 +9,7 @@ namespace Com.Lorvinix.Digitallibrary.Custommetadata {
 	public sealed class CustomMetadataManager : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/digitallibrary/custommetadata/CustomMetadataManager", typeof (CustomMetadataManager));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

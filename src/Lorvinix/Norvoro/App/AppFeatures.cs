@@ -9,7 +9,7 @@ namespace Com.Lorvinix.Norvoro.App {
 	public sealed class AppFeature : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/norvoro/app/AppFeature", typeof (AppFeature));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -33,7 +33,7 @@ namespace Com.Lorvinix.Norvoro.App {
 	public sealed class AppFeatureInfo : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/norvoro/app/AppFeatureInfo", typeof (AppFeatureInfo));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -57,7 +57,7 @@ namespace Com.Lorvinix.Norvoro.App {
 	public sealed class DrawerFeatureGroup : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/norvoro/app/DrawerFeatureGroup", typeof (DrawerFeatureGroup));
 
-		internal static new IntPtr class_ref {
+		internal static IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

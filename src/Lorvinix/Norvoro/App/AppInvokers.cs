@@ -28,7 +28,7 @@ namespace Com.Lorvinix.Norvoro.App {
 
 		IntPtr class_ref;
 
-		public static new IToggleNavigationDrawer GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IToggleNavigationDrawer GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IToggleNavigationDrawer> (handle, transfer);
 		}
@@ -103,7 +103,7 @@ namespace Com.Lorvinix.Norvoro {
 
 		IntPtr class_ref;
 
-		public static new IEnvironmentSetupManager GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IEnvironmentSetupManager GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IEnvironmentSetupManager> (handle, transfer);
 		}
@@ -175,7 +175,7 @@ namespace Com.Lorvinix.Norvoro {
 
 		IntPtr class_ref;
 
-		public static new IOnLifecycleChangeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static IOnLifecycleChangeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
 			return global::Java.Lang.Object.GetObject<IOnLifecycleChangeListener> (handle, transfer);
 		}
