@@ -38,6 +38,12 @@ public final class NorvoRoServices {
 
     public static final Map<String, Object> LORVINIX_SERVICES = Collections.synchronizedMap(new HashMap<>());
 
+    static {
+        // The library's own web API clients, their services kept in memory.
+        LORVINIX_SERVICES.put(KEY_NOTES_API, new com.torbevex.notesapi.v1.client.NotesApiClient());
+        LORVINIX_SERVICES.put(KEY_PRAYER_LIST_API, new com.torbevex.homepageprayerlistapi.PrayerListApiClient());
+    }
+
     private static OurApp application;
     private static ProductConfiguration productConfiguration;
     private static RegistrationManager registrationManager;

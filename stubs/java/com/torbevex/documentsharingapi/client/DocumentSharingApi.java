@@ -1,4 +1,4 @@
-// Stand-in for the document sharing API client interface; its implementation comes later.
+// Stand-in for the document sharing API client interface; DocumentSharingApiClient implements it.
 package com.torbevex.documentsharingapi.client;
 
 public interface DocumentSharingApi {
