@@ -7,6 +7,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Java.Interop;
@@ -353,7 +354,7 @@ namespace Android.Runtime
 
 			var natives = new List<(string, string, IntPtr)> ();
 			for (int k = 0; k < methods.Count; k++) {
-				var wrapped = methods [k].Handler;
+				var wrapped = Marshalable (methods [k].Handler);
 				lock (kept_alive)
 					kept_alive.Add (wrapped);
 				natives.Add (("n_" + k, methods [k].Signature, Marshal.GetFunctionPointerForDelegate (wrapped)));
@@ -362,6 +363,30 @@ namespace Android.Runtime
 				Jni.RegisterNatives (cls, natives);
 			Add (name, type);
 			return cls;
+		}
+
+		// Generic delegates (the Func<>/Action<> that some bindings' handlers use) cannot be marshalled
+		// to a function pointer: such a handler is re-bound to a non-generic delegate type of the same
+		// signature, defined once per generic type.
+		static readonly Dictionary<Type, Type> marshal_types = new Dictionary<Type, Type> ();
+		static ModuleBuilder marshal_module;
+
+		static Delegate Marshalable (Delegate handler)
+		{
+			var type = handler.GetType ();
+			if (!type.IsGenericType)
+				return handler;
+			var invoke = type.GetMethod ("Invoke");
+			if (!marshal_types.TryGetValue (type, out var plain)) {
+				marshal_module ??= AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("NorvoRoHandlers"), AssemblyBuilderAccess.Run).DefineDynamicModule ("NorvoRoHandlers");
+				var t = marshal_module.DefineType ("Handler" + marshal_types.Count, TypeAttributes.Public | TypeAttributes.Sealed, typeof (MulticastDelegate));
+				t.DefineConstructor (MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.RTSpecialName, CallingConventions.Standard, new [] { typeof (object), typeof (IntPtr) })
+					.SetImplementationFlags (MethodImplAttributes.Runtime | MethodImplAttributes.Managed);
+				t.DefineMethod ("Invoke", MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Virtual, invoke.ReturnType, invoke.GetParameters ().Select (p => p.ParameterType).ToArray ())
+					.SetImplementationFlags (MethodImplAttributes.Runtime | MethodImplAttributes.Managed);
+				marshal_types [type] = plain = t.CreateType ();
+			}
+			return Delegate.CreateDelegate (plain, handler, invoke);
 		}
 
 		static IntPtr class_ref_of_class => new JniType ("java/lang/Class").PeerReference.Handle;

@@ -1,15 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Com.Lorvinix.Utility;
 using Java.Interop;
-using Java.IO;
-using Java.Lang;
-using Java.Net;
-using Java.Time;
-using Java.Util;
-using Java.Util.Concurrent;
-using Javax.Xml.Transform;
 
 namespace Com.Lorvinix.Sync.Client
 {

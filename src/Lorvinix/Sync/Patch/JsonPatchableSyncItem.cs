@@ -62,6 +62,23 @@ namespace Com.Lorvinix.Sync.Patch {
 			}
 		}
 #pragma warning restore CA1422
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.lorvinix.sync.patch']/class[@name='JsonPatchableSyncItem']/method[@name='applyPatch' and count(parameter)=1 and parameter[1][@type='com.lorvinix.sync.patch.SyncItemPatch']]"
+		[Register ("applyPatch", "(Lcom/lorvinix/sync/patch/SyncItemPatch;)Lcom/lorvinix/sync/patch/JsonPatchableSyncItem;", "")]
+		public unsafe global::Com.Lorvinix.Sync.Patch.JsonPatchableSyncItem ApplyPatch (global::Com.Lorvinix.Sync.Patch.SyncItemPatch patch)
+		{
+			// The patched item is a new clone (from CloneCore); this item is left as it was. A
+			// patch that does not fit the item raises SyncItemPatchException.
+			const string __id = "applyPatch.(Lcom/lorvinix/sync/patch/SyncItemPatch;)Lcom/lorvinix/sync/patch/JsonPatchableSyncItem;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((patch == null) ? IntPtr.Zero : ((global::Java.Lang.Object) patch).Handle);
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Sync.Patch.JsonPatchableSyncItem> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (patch);
+			}
+		}
 	}
 
 	/// <summary>

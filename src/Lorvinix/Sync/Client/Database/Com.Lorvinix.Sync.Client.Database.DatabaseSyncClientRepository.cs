@@ -61,7 +61,7 @@ namespace Com.Lorvinix.Sync.Client.Database {
 		{
 			// When Java code constructs an instance of a managed subclass, the handle is already
 			// set before this body runs. Returning here avoids creating a second Java object.
-			if (((global::Java.Interop.IJavaPeerable) (this)).Handle != IntPtr.Zero)
+			if (((global::Android.Runtime.IJavaObject) (this)).Handle != IntPtr.Zero)
 				return;
 
 			// StartCreateInstance only allocates the Java object. The handle is attached before

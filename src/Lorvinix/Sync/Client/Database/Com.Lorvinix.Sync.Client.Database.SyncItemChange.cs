@@ -47,7 +47,7 @@ namespace Com.Lorvinix.Sync.Client.Database {
 		{
 			// If Java already constructed this instance and set the handle, returning avoids a
 			// second Java object.
-			if (((global::Java.Interop.IJavaPeerable) (this)).Handle != IntPtr.Zero)
+			if (((global::Android.Runtime.IJavaObject) (this)).Handle != IntPtr.Zero)
 				return;
 
 			// The id's local reference is deleted in finally. A null kind reaches Java as null.
@@ -73,7 +73,7 @@ namespace Com.Lorvinix.Sync.Client.Database {
 		[Register(".ctor", "(Ljava/lang/String;Lcom/lorvinix/sync/client/database/SyncItemChangeKind;Ljava/lang/Object;)V", "")]
 		public unsafe SyncItemChange (string id, global::Com.Lorvinix.Sync.Client.Database.SyncItemChangeKind kind, global::Java.Lang.Object hint) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) (this)).Handle != IntPtr.Zero)
+			if (((global::Android.Runtime.IJavaObject) (this)).Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_id = global::Android.Runtime.JNIEnv.NewString (id);

@@ -49,7 +49,7 @@ namespace Com.Lorvinix.Sync.Client.Sqlite
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/sync/client/sqlite/SqliteSyncClientRepository", typeof (SqliteSyncClientRepositoryInvoker));
 
-		protected override global::System.String ClientIdCore {
+		protected override unsafe global::System.String ClientIdCore {
 			[Register ("getClientIdCore", "()Ljava/lang/String;", "GetGetClientIdCoreHandler")]
 			get {
 				// The id is the method name, a dot, then the JNI signature. It must agree with the
@@ -66,7 +66,7 @@ namespace Com.Lorvinix.Sync.Client.Sqlite
 			}
 		}
 
-		protected override global::Com.Lorvinix.Sync.SyncMilestones LastKnownMilestonesCore {
+		protected override unsafe global::Com.Lorvinix.Sync.SyncMilestones LastKnownMilestonesCore {
 			[Register ("getLastKnownMilestonesCore", "()Lcom/lorvinix/sync/SyncMilestones;", "GetGetLastKnownMilestonesCoreHandler")]
 			get {
 				const string __id = "getLastKnownMilestonesCore.()Lcom/lorvinix/sync/SyncMilestones;";
