@@ -49,6 +49,19 @@ namespace Bindings.NorvoRo.Tests
 		}
 
 		[Fact]
+		public void SyncNowRunsInTheBackgroundAfterReportingPending ()
+		{
+			var (repo, service, states, _, manager) = Build ();
+			repo.Save (new NoteItem ("local-1"));
+
+			manager.SyncNow ();
+
+			Assert.True (states.Finished.Wait (TimeSpan.FromSeconds (30)));
+			Assert.Equal (new [] { "Pending", "Syncing", "Idle" }, states.Names);
+			Assert.Equal (new [] { "local-1" }, service.Received);
+		}
+
+		[Fact]
 		public void PatchAppliedToAnItemGivesThePatchedItem ()
 		{
 			var item = new NoteItem ("n1");
@@ -203,8 +216,15 @@ namespace Bindings.NorvoRo.Tests
 		sealed class StateRecorder : Java.Lang.Object, IStateChangedListener
 		{
 			public readonly List<string> Names = new List<string> ();
+			public readonly System.Threading.ManualResetEventSlim Finished = new System.Threading.ManualResetEventSlim ();
 
-			public void StateChanged (SyncManagerState p0) => Names.Add (p0.Name ());
+			public void StateChanged (SyncManagerState p0)
+			{
+				lock (Names)
+					Names.Add (p0.Name ());
+				if (p0.Equals (SyncManagerState.Idle) || p0.Equals (SyncManagerState.Error))
+					Finished.Set ();
+			}
 		}
 
 		sealed class UploadRecorder : Java.Lang.Object, IOnSyncUploadListener
