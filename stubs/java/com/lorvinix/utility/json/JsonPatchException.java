@@ -1,4 +1,4 @@
-// Stand-in for the library's exception of this name, for the bindings.
+// Stand-in for the library's exception raised when a JSON patch cannot be applied.
 package com.lorvinix.utility.json;
 
 public class JsonPatchException extends RuntimeException {
