@@ -2,6 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using Com.Lorvinix.Norvoro.Documents;
 using Com.Lorvinix.Norvoro.Resourcecollections;
+using Com.Lorvinix.Norvoro.Resourceuse;
+using Com.Lorvinix.Norvoro.Sermons.View;
+using Com.Lorvinix.Norvoro.Sermons.Viewinterface;
+using Com.Lorvinix.Sync.Client;
+using Android.Runtime;
 using Xunit;
 
 namespace Bindings.NorvoRo.Tests
@@ -101,6 +106,73 @@ namespace Bindings.NorvoRo.Tests
 			Assert.Equal (new long [] { 7, 9 }, filter.IncludeRules.RecordIds.Select (id => id.LongValue ()));
 			Assert.Equal (new [] { "LLS:1" }, filter.ExcludeRules.UnavailableResourceIds);
 			Assert.Empty (filter.ExcludeRules.ResourceCollections);
+		}
+
+		sealed class SermonView : Java.Lang.Object, ISermonPresenter
+		{
+			public readonly List<string> Shown = new List<string> ();
+			public void ProgressBarVisible (bool visible) => Shown.Add ("progress " + visible);
+			public void SermonContent (string sermonHtml) => Shown.Add (sermonHtml);
+		}
+
+		[Fact]
+		public unsafe void JavaCallsReachTheAppsSermonPresenterAndTheFragmentTakesThem ()
+		{
+			// No bound Java member takes a presenter, so the test calls it through the interface as Java does.
+			var view = new SermonView ();
+			var presenter = JNIEnv.FindClass ("com/lorvinix/norvoro/sermons/viewinterface/ISermonPresenter");
+			var html = JNIEnv.NewString ("<h1>Easter</h1>");
+			JValue* args = stackalloc JValue [1];
+			args [0] = new JValue (true);
+			JNIEnv.CallVoidMethod (view.Handle, JNIEnv.GetMethodID (presenter, "progressBarVisible", "(Z)V"), args);
+			args [0] = new JValue (html);
+			JNIEnv.CallVoidMethod (view.Handle, JNIEnv.GetMethodID (presenter, "sermonContent", "(Ljava/lang/String;)V"), args);
+			JNIEnv.DeleteLocalRef (html);
+			JNIEnv.DeleteLocalRef (presenter);
+			Assert.Equal (new [] { "progress True", "<h1>Easter</h1>" }, view.Shown);
+
+			var fragment = new SermonPresenterFragment ();
+			((ISermonPresenter) fragment).SermonContent ("<h1>Easter</h1>");
+			((Com.Lorvinix.Workspace.IWorkspaceModalFragment) fragment).InitializeToolbar (null);
+			fragment.Close ();
+		}
+
+		[Fact]
+		public void ResourceUsesAreListedMostRecentFirst ()
+		{
+			var uses = new ResourceUsesManager ();
+			uses.SaveResourceUse ("LLS:a");
+			uses.SaveResourceUse ("LLS:b");
+			uses.SaveResourceUse ("LLS:a");
+
+			Assert.Equal (new [] { "LLS:a", "LLS:b" }, uses.GetResourceIds (0, 10));
+			Assert.Equal (new [] { "LLS:b" }, uses.GetResourceIds (1, 5));
+			Assert.True (uses.GetLastUseDate ("LLS:a").Time > uses.GetLastUseDate ("LLS:b").Time);
+			Assert.Null (uses.GetLastUseDate ("LLS:c"));
+		}
+
+		sealed class Uploads : Java.Lang.Object, IOnSyncUploadListener
+		{
+			public int Requested;
+			public void SyncUploadRequested (SyncClient p0, Java.Lang.Long p1) => Requested++;
+		}
+
+		[Fact]
+		public void UsesSavedOnOneManagerReachAnotherThroughTheirSyncClients ()
+		{
+			var id = "LLS:" + System.Guid.NewGuid ();
+			var phone = new ResourceUsesManager ();
+			var tablet = new ResourceUsesManager ();
+			var uploads = new Uploads ();
+			Assert.Single (phone.InitializeSyncClientComponents ());
+			var sync = new SyncManager (new List<ISyncClientComponentsProvider> { phone, tablet }, null, uploads);
+
+			phone.SaveResourceUse (id);
+			Assert.Equal (1, uploads.Requested);
+			Assert.Null (tablet.GetLastUseDate (id));
+
+			Assert.True (sync.SyncNowSynchronous (null));
+			Assert.Equal (phone.GetLastUseDate (id).Time, tablet.GetLastUseDate (id).Time);
 		}
 	}
 }

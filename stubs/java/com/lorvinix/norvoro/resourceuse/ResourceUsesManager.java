@@ -1,37 +1,94 @@
-// Stand-in for the library's manager of when resources were last used, kept in memory, most recent
-// first. initializeSyncClientComponents comes with the sync stand-in (SyncClientComponents).
+// Stand-in for the library's manager of when resources were last used: each use is a sync item in
+// the manager's own in-memory repository, listed most recent first, and its sync client syncs them
+// with the in-memory server of resource uses that every manager in the process shares.
 package com.lorvinix.norvoro.resourceuse;
 
+import com.lorvinix.sync.MemorySyncService;
+import com.lorvinix.sync.SyncItem;
+import com.lorvinix.sync.client.ISyncClientComponentsProvider;
+import com.lorvinix.sync.client.SyncClient;
+import com.lorvinix.sync.client.SyncClientComponents;
+import com.lorvinix.sync.client.database.MemorySyncClientRepository;
 import java.util.ArrayList;
-import java.util.Collections;
+import java.util.Comparator;
 import java.util.Date;
-import java.util.LinkedHashMap;
 import java.util.List;
-import java.util.Map;
+import java.util.Objects;
 
-public final class ResourceUsesManager implements IResourceUsesManager {
+public final class ResourceUsesManager implements IResourceUsesManager, ISyncClientComponentsProvider {
     public static final String ACTION_LAST_USE_CHANGED = "ResourceUsesManager.ACTION_LAST_USE_CHANGED";
     public static final String EXTRA_LAST_USE_DATE = "ResourceUsesManager.EXTRA_LAST_USE_DATE";
     public static final String EXTRA_RESOURCE_ID = "ResourceUsesManager.EXTRA_RESOURCE_ID";
 
-    private final Map<String, Date> lastUses = new LinkedHashMap<>();
+    private static final MemorySyncService SERVER = new MemorySyncService("ResourceUses");
+
+    private final MemorySyncClientRepository<ResourceUse> repository = new MemorySyncClientRepository<>("ResourceUses.db", "ResourceUse", "Resource uses");
+    private final SyncClient syncClient = new SyncClient(repository, SERVER, null);
+    private long lastSaved;
 
     public ResourceUsesManager() {
     }
 
     public synchronized void saveResourceUse(String resourceId) {
-        lastUses.remove(resourceId);
-        lastUses.put(resourceId, new Date());
+        // Uses saved within one millisecond still keep the order they were saved in.
+        lastSaved = Math.max(System.currentTimeMillis(), lastSaved + 1);
+        ResourceUse use = new ResourceUse();
+        use.id = resourceId;
+        use.lastUseDate = lastSaved;
+        repository.save(use);
     }
 
-    public synchronized Date getLastUseDate(String resourceId) {
-        return lastUses.get(resourceId);
+    public Date getLastUseDate(String resourceId) {
+        ResourceUse use = repository.getSyncItem(resourceId);
+        return use == null || use.isDeleted ? null : new Date(use.lastUseDate);
     }
 
-    public synchronized List<String> getResourceIds(int start, int count) {
-        List<String> ids = new ArrayList<>(lastUses.keySet());
-        Collections.reverse(ids);
+    public List<String> getResourceIds(int start, int count) {
+        List<ResourceUse> uses = repository.getItems();
+        uses.sort(Comparator.comparingLong((ResourceUse use) -> use.lastUseDate).reversed());
+        List<String> ids = new ArrayList<>();
+        for (ResourceUse use : uses) {
+            ids.add(use.id);
+        }
         int from = Math.min(Math.max(start, 0), ids.size());
         return new ArrayList<>(ids.subList(from, Math.min(from + Math.max(count, 0), ids.size())));
+    }
+
+    @Override
+    public List<SyncClientComponents> initializeSyncClientComponents() {
+        List<SyncClientComponents> components = new ArrayList<>();
+        components.add(new SyncClientComponents(syncClient));
+        return components;
+    }
+
+    /** One resource's last use, under the resource's id. */
+    public static final class ResourceUse extends SyncItem {
+        public long lastUseDate;
+
+        public ResourceUse() {
+        }
+
+        @Override
+        protected SyncItem cloneCore() {
+            ResourceUse copy = new ResourceUse();
+            copy.id = id;
+            copy.revisionNumber = revisionNumber;
+            copy.isDeleted = isDeleted;
+            copy.lastUseDate = lastUseDate;
+            return copy;
+        }
+
+        @Override
+        protected boolean isEquivalentToCore(SyncItem other) {
+            return other instanceof ResourceUse && Objects.equals(id, other.id) && isDeleted == other.isDeleted
+                && lastUseDate == ((ResourceUse) other).lastUseDate;
+        }
+
+        @Override
+        protected void validateCore() {
+            if (id == null || id.isEmpty()) {
+                throw new IllegalStateException("A resource use needs the resource's id");
+            }
+        }
     }
 }

@@ -1,12 +1,13 @@
-// Stand-in for the library's sermon presenter dialog: it keeps what it is shown in memory. It
-// implements the workspace's modal fragment interface once the workspace stand-in has it.
+// Stand-in for the library's sermon presenter dialog, a modal fragment of the workspace: it keeps what
+// it is shown in memory.
 package com.lorvinix.norvoro.sermons.view;
 
 import androidx.appcompat.widget.Toolbar;
 import androidx.fragment.app.DialogFragment;
 import com.lorvinix.norvoro.sermons.viewinterface.ISermonPresenter;
+import com.lorvinix.workspace.IWorkspaceModalFragment;
 
-public final class SermonPresenterFragment extends DialogFragment implements ISermonPresenter {
+public final class SermonPresenterFragment extends DialogFragment implements ISermonPresenter, IWorkspaceModalFragment {
     public static final String KEY_DOCUMENT_ID = "DocumentId";
     public static final Companion Companion = new Companion();
 
@@ -22,6 +23,7 @@ public final class SermonPresenterFragment extends DialogFragment implements ISe
         closed = true;
     }
 
+    @Override
     public void initializeToolbar(Toolbar toolbar) {
         this.toolbar = toolbar;
     }
