@@ -10,6 +10,19 @@ namespace Com.Lorvinix.Digitallibrary
 	/// </summary>
 	[global::Android.Runtime.Register ("com/lorvinix/digitallibrary/IResource", "", "Com.Lorvinix.Digitallibrary.IResourceInvoker")]
 	public interface IResource : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+
+		/// <summary>
+		/// The id of the catalog record the resource was opened from.
+		/// </summary>
+		string ResourceId {
+			[global::Android.Runtime.Register ("getResourceId", "()Ljava/lang/String;", "GetGetResourceIdHandler:Com.Lorvinix.Digitallibrary.IResourceInvoker, Bindings.NorvoRo")]
+			get;
+		}
+
+		string Title {
+			[global::Android.Runtime.Register ("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:Com.Lorvinix.Digitallibrary.IResourceInvoker, Bindings.NorvoRo")]
+			get;
+		}
 	}
 
 	/// <summary>
@@ -19,6 +32,8 @@ namespace Com.Lorvinix.Digitallibrary
 	internal class IResourceInvoker : global::Java.Lang.Object, IResource {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/lorvinix/digitallibrary/IResource", typeof (IResourceInvoker));
 
+		IntPtr class_ref;
+
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
@@ -27,6 +42,12 @@ namespace Com.Lorvinix.Digitallibrary
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
 			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
 		}
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -42,8 +63,69 @@ namespace Com.Lorvinix.Digitallibrary
 			return handle;
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		public IResourceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_getResourceId;
+#pragma warning disable 0169
+		static Delegate GetGetResourceIdHandler ()
+		{
+			if (cb_getResourceId == null)
+				cb_getResourceId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetResourceId);
+			return cb_getResourceId;
+		}
+
+		static IntPtr n_GetResourceId (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Digitallibrary.IResource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.ResourceId);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getResourceId;
+		public unsafe string ResourceId {
+			get {
+				if (id_getResourceId == IntPtr.Zero)
+					id_getResourceId = JNIEnv.GetMethodID (class_ref, "getResourceId", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getResourceId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getTitle;
+#pragma warning disable 0169
+		static Delegate GetGetTitleHandler ()
+		{
+			if (cb_getTitle == null)
+				cb_getTitle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTitle);
+			return cb_getTitle;
+		}
+
+		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Lorvinix.Digitallibrary.IResource> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Title);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getTitle;
+		public unsafe string Title {
+			get {
+				if (id_getTitle == IntPtr.Zero)
+					id_getTitle = JNIEnv.GetMethodID (class_ref, "getTitle", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getTitle), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }

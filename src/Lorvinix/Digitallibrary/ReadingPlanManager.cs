@@ -1,6 +1,5 @@
 using Android.Runtime;
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using Android.Content;
@@ -9,7 +8,6 @@ using Com.Lorvinix.Norvoro.Documents;
 using Com.Lorvinix.Documents.Contracts.Readingplan;
 using Com.Lorvinix.Sync.Client;
 using Java.Interop;
-using Java.Lang;
 
 namespace Com.Lorvinix.Digitallibrary {
 	/// <summary>

@@ -2,4 +2,7 @@
 package com.lorvinix.digitallibrary;
 
 public interface IResource {
+    String getResourceId();
+
+    String getTitle();
 }

@@ -1,15 +1,12 @@
-// Stand-in for the library's action that adds a document to the favorites, kept in memory.
+// Stand-in for the library's action that adds a document to the favorites the favorites manager keeps.
 package com.lorvinix.norvoro.documents;
 
 import android.content.Context;
-import java.util.LinkedHashMap;
-import java.util.Map;
+import com.lorvinix.digitallibrary.FavoritesManager;
 
 public final class AddDocumentToFavorite {
     public static final String TAG = "AddDocumentToFavorite";
     public static final AddDocumentToFavorite INSTANCE = new AddDocumentToFavorite();
-
-    private final Map<String, String> favorites = new LinkedHashMap<>();
 
     private AddDocumentToFavorite() {
     }
@@ -20,8 +17,6 @@ public final class AddDocumentToFavorite {
         if (id == null) {
             return false;
         }
-        synchronized (favorites) {
-            return favorites.putIfAbsent(id, documentTitle) == null;
-        }
+        return FavoritesManager.getInstance().addFavorite(id, documentTitle);
     }
 }
