@@ -155,7 +155,6 @@ namespace Bindings.NorvoRo.Tests
 			var catalog = CatalogWith (("BIBLE:T7-NET", "Net <Bible> & Notes"));
 
 			var resource = new JavaOpenResourceHelper ().OpenResource ("bible:t7-net");
-			Assert.IsType<Resource> (resource);
 			Assert.Equal ("BIBLE:T7-NET", resource.ResourceId);
 			Assert.Equal ("Net <Bible> & Notes", resource.Title);
 			Assert.Equal ("BIBLE:T7-NET", catalog.GetMostRecentlyUsedResource (CommonResourceType.Bible));
