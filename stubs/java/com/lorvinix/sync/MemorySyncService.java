@@ -1,40 +1,59 @@
-// Stand-in helper: the server side of one kind of synced data, kept in memory. It stores a copy of
-// each submitted item under the next revision number and answers a request for the latest items with
-// copies of those stored after the milestone (the revision the client last reached).
+// Stand-in for the sync server of one kind of the library's data (favorites, reading plans,
+// highlights, resource uses, reading progress), kept in memory: one per name, shared by every client that syncs that kind. Each
+// submitted item gets the next revision; a client asking for the latest items gets those past the
+// revision its milestone names, and the ones it asks for by id, but not the ones it just uploaded.
 package com.lorvinix.sync;
 
 import com.lorvinix.sync.client.ISyncService;
 import com.lorvinix.utility.IWorkState;
 import com.lorvinix.utility.WorkState;
 import java.util.ArrayList;
+import java.util.HashMap;
 import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 
 public final class MemorySyncService implements ISyncService {
-    private final String serverId;
+    private static final Map<String, MemorySyncService> servers = new HashMap<>();
+
+    private final String name;
     private final Map<String, SyncItem> items = new LinkedHashMap<>();
     private long revision;
+    private int connections;
 
-    public MemorySyncService(String serverId) {
-        this.serverId = serverId;
+    private MemorySyncService(String name) {
+        this.name = name;
+    }
+
+    /** The server of the named kind of data. */
+    public static synchronized MemorySyncService named(String name) {
+        return servers.computeIfAbsent(name, MemorySyncService::new);
     }
 
     @Override
-    public void connect(WorkState workState) {
+    public synchronized void connect(WorkState workState) {
+        connections++;
     }
 
     @Override
-    public void disconnect(WorkState workState) {
+    public synchronized void disconnect(WorkState workState) {
+        connections = Math.max(0, connections - 1);
     }
 
     @Override
     public String getServerId() {
-        return serverId;
+        return "memory:" + name;
+    }
+
+    private void requireConnection() {
+        if (connections == 0) {
+            throw new IllegalStateException("Not connected to " + getServerId());
+        }
     }
 
     @Override
     public synchronized SyncSubmitResult submitItems(Iterable<SyncItem> submitted, SyncSubmitItemsSettings settings, WorkState workState) {
+        requireConnection();
         List<SyncItem> stored = new ArrayList<>();
         for (SyncItem item : submitted) {
             SyncItem copy = item.cloneCore();
@@ -49,12 +68,14 @@ public final class MemorySyncService implements ISyncService {
     }
 
     @Override
-    public synchronized SyncLatestItemsResult<SyncItem> getLatestItems(SyncMilestones milestones, SyncLatestItemsSettings settings, IWorkState workState) {
-        SyncMilestone reached = milestones == null ? null : milestones.getItemMilestone();
-        long after = reached == null ? 0 : Long.parseLong(reached.getValue());
+    public synchronized SyncLatestItemsResult<? extends SyncItem> getLatestItems(SyncMilestones milestones, SyncLatestItemsSettings settings, IWorkState workState) {
+        requireConnection();
+        SyncMilestone after = milestones == null ? null : milestones.getItemMilestone();
+        long known = after == null || after.getValue() == null ? 0 : Long.parseLong(after.getValue());
         List<SyncItem> latest = new ArrayList<>();
         for (SyncItem item : items.values()) {
-            if (item.revisionNumber > after) {
+            boolean wanted = item.revisionNumber > known || settings.getRequestedItemIds().contains(item.id);
+            if (wanted && !settings.getUploadedItemIds().contains(item.id)) {
                 latest.add(item.cloneCore());
             }
         }

@@ -3,12 +3,10 @@
 // with the in-memory server of resource uses that every manager in the process shares.
 package com.lorvinix.norvoro.resourceuse;
 
-import com.lorvinix.sync.MemorySyncService;
 import com.lorvinix.sync.SyncItem;
 import com.lorvinix.sync.client.ISyncClientComponentsProvider;
-import com.lorvinix.sync.client.SyncClient;
 import com.lorvinix.sync.client.SyncClientComponents;
-import com.lorvinix.sync.client.database.MemorySyncClientRepository;
+import com.lorvinix.sync.client.database.MemorySyncRepository;
 import java.util.ArrayList;
 import java.util.Comparator;
 import java.util.Date;
@@ -20,10 +18,7 @@ public final class ResourceUsesManager implements IResourceUsesManager, ISyncCli
     public static final String EXTRA_LAST_USE_DATE = "ResourceUsesManager.EXTRA_LAST_USE_DATE";
     public static final String EXTRA_RESOURCE_ID = "ResourceUsesManager.EXTRA_RESOURCE_ID";
 
-    private static final MemorySyncService SERVER = new MemorySyncService("ResourceUses");
-
-    private final MemorySyncClientRepository<ResourceUse> repository = new MemorySyncClientRepository<>("ResourceUses.db", "ResourceUse", "Resource uses");
-    private final SyncClient syncClient = new SyncClient(repository, SERVER, null);
+    private final MemorySyncRepository<ResourceUse> repository = new MemorySyncRepository<>("ResourceUses", null);
     private long lastSaved;
 
     public ResourceUsesManager() {
@@ -57,7 +52,7 @@ public final class ResourceUsesManager implements IResourceUsesManager, ISyncCli
     @Override
     public List<SyncClientComponents> initializeSyncClientComponents() {
         List<SyncClientComponents> components = new ArrayList<>();
-        components.add(new SyncClientComponents(syncClient));
+        components.add(repository.components());
         return components;
     }
 
