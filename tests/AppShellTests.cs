@@ -5,6 +5,7 @@ using Android.App;
 using Android.OS;
 using Android.Runtime;
 using Com.Lorvinix.Digitallibrary;
+using Com.Lorvinix.Dotnet;
 using Com.Lorvinix.Norvoro;
 using Com.Lorvinix.Norvoro.Web;
 using Com.Lorvinix.Utility.Android;
@@ -93,6 +94,17 @@ namespace Bindings.NorvoRo.Tests
 			public override bool SupportsSignals () => false;
 		}
 
+		class TestXamarinApi : Java.Lang.Object, IXamarinApi
+		{
+			public readonly List<string> Requests = new List<string> ();
+
+			public string HandleRequest (string p0, string p1, string p2)
+			{
+				Requests.Add (p0 + "/" + p1);
+				return p1 == "email" ? "reader@example.org" : "false";
+			}
+		}
+
 		// What the tracker's in-memory analytics service has received.
 		static unsafe IList<string> TrackerSent ()
 		{
@@ -125,6 +137,54 @@ namespace Bindings.NorvoRo.Tests
 
 			Assert.Equal (new [] { "create", "start", "resume", "pause", "stop", "destroy" }, activity.Steps);
 			Assert.Equal (0, app.AliveActivityCount);
+		}
+
+		[Fact]
+		public void ActivityLifecycleRaisesTheAppsLifecycleEventsInOrder ()
+		{
+			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
+			var raised = new List<string> ();
+			EventHandler<T> On<T> (string step) => (sender, e) => { Assert.Same (app, sender); raised.Add (step); };
+			IJavaActivityLifecycleListener events = app;
+			events.Create += On<CreateEventArgs> ("create");
+			events.Start += On<StartEventArgs> ("start");
+			events.NewIntent += On<NewIntentEventArgs> ("new intent");
+			events.Resume += On<ResumeEventArgs> ("resume");
+			events.Pause += On<PauseEventArgs> ("pause");
+			events.Stop += On<StopEventArgs> ("stop");
+			events.Restart += On<RestartEventArgs> ("restart");
+			events.Destroy += On<DestroyEventArgs> ("destroy");
+			Activity created = null;
+			events.Create += (sender, e) => created = e.Activity;
+
+			var activity = Launcher.StartActivity (app, typeof (TestActivity));
+			Launcher.FinishActivity (activity);
+
+			Assert.Equal (new [] { "create", "start", "resume", "pause", "stop", "destroy" }, raised);
+			Assert.Same (activity, created);
+		}
+
+		[Fact]
+		public void JavaAsksTheXamarinApiRegisteredInTheServices ()
+		{
+			var api = new TestXamarinApi ();
+			NorvoRoServices.LorvinixServices [NorvoRoServices.KeyXamarinApi] = api;
+
+			OurUserManager.Instance.UpdateUserInfo ();
+
+			Assert.Contains ("UserInfo/email", api.Requests);
+			Assert.Equal ("reader@example.org", OurUserManager.Instance.UserEmail);
+			Assert.False (OurUserManager.Instance.IsDemoUser);
+		}
+
+		[Fact]
+		public void ServicesHandOutOneWorkingManagerOfEach ()
+		{
+			Assert.NotEmpty (NorvoRoServices.HighlightingManager.InitializeSyncClientComponents ());
+
+			var resourceId = "LLS:" + Guid.NewGuid ().ToString ("N");
+			NorvoRoServices.ResourceUsesManager.SaveResourceUse (resourceId);
+			Assert.NotNull (NorvoRoServices.ResourceUsesManager.GetLastUseDate (resourceId));
 		}
 
 		[Fact]

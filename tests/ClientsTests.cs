@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Android.Runtime;
+using Com.Lorvinix.Norvoro;
 using Com.Torbevex.Biblecomparisonapi.V1.Client;
 using Com.Torbevex.Documentsharingapi.Client;
 using Com.Torbevex.Facility;
@@ -18,16 +19,11 @@ namespace Bindings.NorvoRo.Tests
 {
 	public class ClientsTests
 	{
-		// The library's services registry hands the client registered under the key (the map that
-		// NorvoRoServices.LorvinixServices reads; that binding is not in the build yet).
-		static T Service<T> (string key) where T : class, IJavaObject
-		{
-			var registry = new XAPeerMembers ("com/lorvinix/norvoro/NorvoRoServices", typeof (Java.Lang.Object));
-			var map = registry.StaticFields.GetObjectValue ("LORVINIX_SERVICES.Ljava/util/Map;");
-			return JavaDictionary<string, T>.FromJniHandle (map.Handle, JniHandleOwnership.TransferLocalRef) [key];
-		}
+		// The library's services registry hands the client registered under the key.
+		static T Service<T> (string key) where T : class, IJavaObject =>
+			Java.Lang.Object.GetObject<T> (((IJavaObject) NorvoRoServices.LorvinixServices [key]).Handle, JniHandleOwnership.DoNotTransfer);
 
-		static INotesApi Notes => Service<INotesApi> ("Lorvinix.NotesApi");
+		static INotesApi Notes => Service<INotesApi> (NorvoRoServices.KeyNotesApi);
 
 		static NoteDto Note (string text, params string [] tags) =>
 			new NoteDto.Builder { Content = new NoteContentDto (text), Tags = tags.Select (t => new NoteTagDto (t)).ToList () }.Build ();
@@ -185,7 +181,7 @@ namespace Bindings.NorvoRo.Tests
 		[Fact]
 		public unsafe void PrayerListsComeBackAsTheyWereStored ()
 		{
-			var api = Service<IPrayerListApi> ("Lorvinix.PrayerListApi");
+			var api = Service<IPrayerListApi> (NorvoRoServices.KeyPrayerListApi);
 			// The service's side: the lists it holds for the user.
 			var service = new XAPeerMembers ("com/torbevex/homepageprayerlistapi/PrayerListApiClient", typeof (Java.Lang.Object));
 			var stored = new [] {

@@ -1,13 +1,15 @@
 // A caller of the bindings: builds a service error from its arguments, reports the result it makes,
 // and maps a note colour's stored value back to its constant. Then it starts an app as .NET for
 // Android would: its OurApp and ApplicationActivity subclasses, created and driven by the stand-in
-// host, answer Java's calls.
+// host, answer Java's calls, and its IXamarinApi, registered in the library's services, answers
+// Java's request for the signed-in user.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.OS;
 using Com.Lorvinix.Digitallibrary;
+using Com.Lorvinix.Dotnet;
 using Com.Lorvinix.Norvoro;
 using Com.Torbevex.Facility;
 using Com.Torbevex.Notesapi.V1.Models;
@@ -35,6 +37,11 @@ Console.WriteLine ($"activity resumed with theme 0x{activity.Theme:x}, activitie
 Launcher.FinishActivity (activity);
 Console.WriteLine ($"lifecycle: {string.Join (", ", activity.Steps)}; activities alive: {app.AliveActivityCount}");
 
+// The app's .NET side, registered under KEY_XAMARIN_API: the library's user manager asks it who is signed in.
+NorvoRoServices.LorvinixServices [NorvoRoServices.KeyXamarinApi] = new ExampleXamarinApi ();
+OurUserManager.Instance.UpdateUserInfo ();
+Console.WriteLine ($"signed in: {OurUserManager.Instance.UserEmail}, demo user: {OurUserManager.Instance.IsDemoUser}");
+
 // The app's Application: Java asks it for the theme of the reading colour scheme.
 class ExampleApp : OurApp
 {
@@ -59,4 +66,14 @@ class ExampleActivity : ApplicationActivity
 	protected override void OnPause () { Steps.Add ("pause"); base.OnPause (); }
 	protected override void OnStop () { Steps.Add ("stop"); base.OnStop (); }
 	protected override void OnDestroy () { Steps.Add ("destroy"); base.OnDestroy (); }
+}
+
+// The app's answers to the library's requests, which Java hands over as strings.
+class ExampleXamarinApi : Java.Lang.Object, IXamarinApi
+{
+	public string HandleRequest (string p0, string p1, string p2)
+	{
+		Console.WriteLine ($"Java asks the app: {p0} {p1}");
+		return p1 == "email" ? "reader@example.org" : "false";
+	}
 }

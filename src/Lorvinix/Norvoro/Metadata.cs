@@ -452,7 +452,7 @@ namespace Com.Lorvinix.Norvoro
     }
 
     [Register ("com/lorvinix/norvoro/OurApp", DoNotGenerateAcw=true)]
-    public abstract class OurApp : Android.App.Application
+    public abstract class OurApp : Android.App.Application, IJavaActivityLifecycleListener
     {
         private static readonly JniPeerMembers _members = new XAPeerMembers("com/lorvinix/norvoro/OurApp", typeof(OurApp));
 
@@ -464,6 +464,36 @@ namespace Com.Lorvinix.Norvoro
         private static Delegate cb_onActivityCreated;
         private static Delegate cb_onActivityDestroyed;
         private static Delegate cb_startUpdateService;
+
+        /// <summary>
+        /// The listener that the activities call on each lifecycle step: made on the first
+        /// subscription to one of the events below and registered under
+        /// KEY_ACTIVITY_LIFECYCLE_LISTENER. The events are its handler fields, so the app is their
+        /// sender.
+        /// </summary>
+        private IOnLifecycleChangeListenerImplementor lifecycleListener;
+
+        private IOnLifecycleChangeListenerImplementor LifecycleListener
+        {
+            get
+            {
+                if (lifecycleListener == null)
+                {
+                    lifecycleListener = new IOnLifecycleChangeListenerImplementor(this);
+                    NorvoRoServices.LorvinixServices[NorvoRoServices.KeyActivityLifecycleListener] = lifecycleListener;
+                }
+                return lifecycleListener;
+            }
+        }
+
+        public event EventHandler<CreateEventArgs> Create { add { LifecycleListener.OnCreateHandler += value; } remove { LifecycleListener.OnCreateHandler -= value; } }
+        public event EventHandler<StartEventArgs> Start { add { LifecycleListener.OnStartHandler += value; } remove { LifecycleListener.OnStartHandler -= value; } }
+        public event EventHandler<NewIntentEventArgs> NewIntent { add { LifecycleListener.OnNewIntentHandler += value; } remove { LifecycleListener.OnNewIntentHandler -= value; } }
+        public event EventHandler<ResumeEventArgs> Resume { add { LifecycleListener.OnResumeHandler += value; } remove { LifecycleListener.OnResumeHandler -= value; } }
+        public event EventHandler<PauseEventArgs> Pause { add { LifecycleListener.OnPauseHandler += value; } remove { LifecycleListener.OnPauseHandler -= value; } }
+        public event EventHandler<StopEventArgs> Stop { add { LifecycleListener.OnStopHandler += value; } remove { LifecycleListener.OnStopHandler -= value; } }
+        public event EventHandler<RestartEventArgs> Restart { add { LifecycleListener.OnRestartHandler += value; } remove { LifecycleListener.OnRestartHandler -= value; } }
+        public event EventHandler<DestroyEventArgs> Destroy { add { LifecycleListener.OnDestroyHandler += value; } remove { LifecycleListener.OnDestroyHandler -= value; } }
 
         /// <summary>
         /// Abstract, so every subclass must supply a theme id for each color scheme Java asks

@@ -3,10 +3,18 @@
 package com.lorvinix.norvoro;
 
 import android.content.Context;
+import com.lorvinix.digitallibrary.FavoritesManager;
+import com.lorvinix.digitallibrary.JavaOpenResourceHelper;
+import com.lorvinix.digitallibrary.LibraryCatalog;
 import com.lorvinix.digitallibrary.PreferencesManager;
+import com.lorvinix.digitallibrary.ReadingPlanManager;
 import com.lorvinix.digitallibrary.ResourceSyncManager;
 import com.lorvinix.digitallibrary.custommetadata.CustomMetadataManager;
+import com.lorvinix.documents.contracts.highlighting.HighlightingManager;
 import com.lorvinix.navigation.IScreenNavigator;
+import com.lorvinix.norvoro.readingprogress.ReadingProgressManager;
+import com.lorvinix.norvoro.resourcecollections.ResourceCollectionsManager;
+import com.lorvinix.norvoro.resourceuse.ResourceUsesManager;
 import java.util.Collections;
 import java.util.HashMap;
 import java.util.Map;
@@ -50,6 +58,13 @@ public final class NorvoRoServices {
     private static PreferencesManager preferencesManager;
     private static CustomMetadataManager customMetadataManager;
     private static ResourceSyncManager resourceSyncManager;
+    private static LibraryCatalog libraryCatalog;
+    private static JavaOpenResourceHelper openResourceHelper;
+    private static ReadingPlanManager readingPlanManager;
+    private static HighlightingManager highlightingManager;
+    private static ReadingProgressManager readingProgressManager;
+    private static ResourceUsesManager resourceUsesManager;
+    private static ResourceCollectionsManager resourceCollectionsManager;
 
     private NorvoRoServices() {
     }
@@ -98,6 +113,59 @@ public final class NorvoRoServices {
             resourceSyncManager = new ResourceSyncManager();
         }
         return resourceSyncManager;
+    }
+
+    public static FavoritesManager getFavoritesManager() {
+        return FavoritesManager.getInstance();
+    }
+
+    public static synchronized LibraryCatalog getLibraryCatalog() {
+        if (libraryCatalog == null) {
+            libraryCatalog = new LibraryCatalog();
+        }
+        return libraryCatalog;
+    }
+
+    public static synchronized JavaOpenResourceHelper getOpenResourceHelper() {
+        if (openResourceHelper == null) {
+            openResourceHelper = new JavaOpenResourceHelper();
+        }
+        return openResourceHelper;
+    }
+
+    public static synchronized ReadingPlanManager getReadingPlanManager() {
+        if (readingPlanManager == null) {
+            readingPlanManager = new ReadingPlanManager(application);
+        }
+        return readingPlanManager;
+    }
+
+    public static synchronized HighlightingManager getHighlightingManager() {
+        if (highlightingManager == null) {
+            highlightingManager = new HighlightingManager();
+        }
+        return highlightingManager;
+    }
+
+    public static synchronized ReadingProgressManager getReadingProgressManager() {
+        if (readingProgressManager == null) {
+            readingProgressManager = new ReadingProgressManager();
+        }
+        return readingProgressManager;
+    }
+
+    public static synchronized ResourceUsesManager getResourceUsesManager() {
+        if (resourceUsesManager == null) {
+            resourceUsesManager = new ResourceUsesManager();
+        }
+        return resourceUsesManager;
+    }
+
+    public static synchronized ResourceCollectionsManager getResourceCollectionsManager() {
+        if (resourceCollectionsManager == null) {
+            resourceCollectionsManager = new ResourceCollectionsManager();
+        }
+        return resourceCollectionsManager;
     }
 
     // A context that navigates between screens is its own navigator.
