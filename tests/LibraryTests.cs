@@ -26,6 +26,17 @@ namespace Bindings.NorvoRo.Tests
 		static string Today (int days = 0) => DateTime.Today.AddDays (days).ToString ("yyyy-MM-dd");
 
 		[Fact]
+		public void ClippingsTakeTheirResourcesTitlesFromTheCatalog ()
+		{
+			CatalogWith (("BIBLE:T9-CLIP", "Clipped Bible"));
+
+			Assert.True (Com.Lorvinix.Norvoro.Clippings.ClippingBase.IsValidResource ("bible:t9-clip"));
+			Assert.Equal ("Clipped Bible", Com.Lorvinix.Norvoro.Clippings.ClippingBase.GetResourceBestTitle ("BIBLE:T9-CLIP"));
+			Assert.False (Com.Lorvinix.Norvoro.Clippings.ClippingBase.IsValidResource ("BIBLE:T9-NONE"));
+			Assert.Null (Com.Lorvinix.Norvoro.Clippings.ClippingBase.GetResourceBestTitle ("BIBLE:T9-NONE"));
+		}
+
+		[Fact]
 		public void CatalogRecordsComeBackByTypeByIdsAndByTag ()
 		{
 			var catalog = CatalogWith (("bible:t1-esv", "English Standard"), ("LEXICON:T1-BDAG", "Greek Lexicon"));

@@ -1,6 +1,8 @@
 // Stand-in for the library's base of the app's clippings: the app implements each clipping.
 package com.lorvinix.norvoro.clippings;
 
+import com.lorvinix.digitallibrary.LibraryCatalog;
+import com.lorvinix.digitallibrary.ResourceInfo;
 import java.util.List;
 
 public abstract class ClippingBase {
@@ -33,13 +35,14 @@ public abstract class ClippingBase {
 
     public abstract String serializeRichTextTitle();
 
-    /** A resource id names a resource when it has more than blanks in it. */
+    /** A resource id is valid when the library catalog holds that resource. */
     public static boolean isValidResource(String resourceId) {
-        return resourceId != null && !resourceId.trim().isEmpty();
+        return new LibraryCatalog().isRecognizedResourceId(resourceId);
     }
 
-    /** No library catalog is kept here, so the best title of a resource is its id; null if invalid. */
+    /** The title the library catalog holds for the resource; null when it holds none. */
     public static String getResourceBestTitle(String resourceId) {
-        return isValidResource(resourceId) ? resourceId.trim() : null;
+        ResourceInfo info = new LibraryCatalog().getResourceInfo(resourceId, null);
+        return info == null ? null : info.getTitle();
     }
 }
