@@ -90,6 +90,16 @@ namespace Android.App
 
 	public partial class Application
 	{
+		// An app's own Application subclass creates its Java object through this constructor.
+		public unsafe Application () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			var r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
 		[Register ("onCreate", "()V", "GetOnCreateHandler")]
 		public virtual unsafe void OnCreate () => _members.InstanceMethods.InvokeVirtualVoidMethod ("onCreate.()V", this, null);
 
