@@ -7,7 +7,9 @@ using Android.Runtime;
 using Com.Lorvinix.Digitallibrary;
 using Com.Lorvinix.Dotnet;
 using Com.Lorvinix.Norvoro;
+using Com.Lorvinix.Norvoro.Versepicker;
 using Com.Lorvinix.Norvoro.Web;
+using Com.Lorvinix.Utility;
 using Com.Lorvinix.Utility.Android;
 using Java.Interop;
 using Xunit;
@@ -162,6 +164,27 @@ namespace Bindings.NorvoRo.Tests
 
 			Assert.Equal (new [] { "create", "start", "resume", "pause", "stop", "destroy" }, raised);
 			Assert.Same (activity, created);
+		}
+
+		class PickedVerses : Java.Lang.Object, IRunnableOfT
+		{
+			public readonly List<string> Picked = new List<string> ();
+
+			public void Run (Java.Lang.Object p0) => Picked.Add (p0.ToString ());
+		}
+
+		[Fact]
+		public void VersePickerHandsTheUsersPickToTheAppOnce ()
+		{
+			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
+			var activity = Launcher.StartActivity (app, typeof (TestActivity));
+			var onResult = new PickedVerses ();
+
+			VersePickerUtility.ShowVersePickerForResult (activity, true, "LLS:1.0.30", onResult);
+			Launcher.PickVerse ("John 3:16");
+
+			Assert.Equal (new [] { "John 3:16" }, onResult.Picked);
+			Assert.Contains ("No verse picker is open", Assert.ThrowsAny<Java.Lang.RuntimeException> (() => Launcher.PickVerse ("John 3:17")).Message);
 		}
 
 		[Fact]

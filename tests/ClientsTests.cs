@@ -198,6 +198,9 @@ namespace Bindings.NorvoRo.Tests
 			Assert.Equal (new [] { ("doc-1", "Family", true, "Monday", 1, 0), ("doc-2", "Mission", false, "Tuesday", 0, 1) },
 				lists.Select (l => (l.DocumentId, l.Title, l.IsToday, l.Day, l.MoreCount, l.Status)));
 			Assert.Equal (new [] { "Anna", "Ben", "Cara" }, lists [0].Prayers);
+			Assert.Equal (lists.Select (l => l.Status), lists.Select (l => l.StatusEnum ().Ordinal ()));
+			var unknown = new PrayerListDto ("doc-3", "Later", false, "Friday", new string [0], 0, 42);
+			Assert.Contains ("Unexpected status 42", Assert.Throws<Java.Lang.IllegalArgumentException> (() => unknown.StatusEnum ()).Message);
 		}
 
 		// The library hands these clients to the app; here the test makes the stand-in's Java object.

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Android.Runtime;
 using Com.Lorvinix.Sync;
 using Com.Lorvinix.Sync.Client;
 using Com.Lorvinix.Sync.Patch;
@@ -62,6 +63,29 @@ namespace Bindings.NorvoRo.Tests
 		}
 
 		[Fact]
+		public void RepairedItemIsRequestedFromTheServiceAndComesBackDown ()
+		{
+			var (repo, service, _, _, manager) = Build ();
+			manager.SyncNowSynchronous (null);
+
+			repo.RepairSyncItem ("server-1");
+			Assert.Equal (SyncClientItemState.NeedsDownload, repo.GetItemState ("server-1"));
+			manager.SyncNowSynchronous (null);
+
+			Assert.Equal (new [] { "server-1" }, service.Requested);
+			Assert.Equal (SyncClientItemState.Synced, repo.GetItemState ("server-1"));
+		}
+
+		[Fact]
+		public void SyncItemOfTheAppsOwnClassIsMadeFromJson ()
+		{
+			var item = Assert.IsType<JsonNoteItem> (SyncItemFactory.CreateSyncItem ("{\"id\": \"n7\", \"isDeleted\": true}", "org.example.notes.JsonNoteItem"));
+
+			Assert.Equal ("n7", item.Id);
+			Assert.True (item.IsDeleted);
+		}
+
+		[Fact]
 		public void PatchAppliedToAnItemGivesThePatchedItem ()
 		{
 			var item = new NoteItem ("n1");
@@ -115,11 +139,20 @@ namespace Bindings.NorvoRo.Tests
 			}
 		}
 
+		[Register ("org/example/notes/JsonNoteItem")]
+		sealed class JsonNoteItem : JsonPatchableSyncItem
+		{
+			protected override SyncItem CloneCore () => new JsonNoteItem { Id = Id };
+			protected override bool IsEquivalentToCore (SyncItem other) => other?.Id == Id;
+			protected override void ValidateCore () { }
+		}
+
 		sealed class NotesRepository : SyncClientRepository
 		{
 			readonly SyncMilestones milestones = new SyncMilestones ();
 			public readonly Dictionary<string, SyncItem> Items = new Dictionary<string, SyncItem> ();
 			public readonly List<string> Modified = new List<string> ();
+			readonly List<string> needsDownload = new List<string> ();
 
 			public void Save (SyncItem item)
 			{
@@ -141,13 +174,19 @@ namespace Bindings.NorvoRo.Tests
 			protected override void EndSyncCore () { }
 			protected override void CountErrorsCore (SyncClientSyncResult p0) { }
 			protected override int CountSyncItemStateCore (SyncClientItemState p0) => GetItemIdsWithState (p0).Count;
-			protected override void DeleteItemsNeedingDownloadCore (IIterable p0) { }
+			protected override void DeleteItemsNeedingDownloadCore (IIterable p0)
+			{
+				foreach (string id in p0)
+					needsDownload.Remove (id);
+			}
+
 			protected override ICollection GatherModifiedItemsCore (EnumSet p0, WorkState p1) => Modified.Select (id => Items [id]).ToList ();
 			public override ICollection<string> GetItemIdsWithState (SyncClientItemState p0) => Items.Keys.Where (id => GetItemState (id).Equals (p0)).ToList ();
-			public override SyncClientItemState GetItemState (string p0) => Modified.Contains (p0) ? SyncClientItemState.Modified : SyncClientItemState.Synced;
-			protected override ICollection<string> GetItemsNeedingDownloadCore (EnumSet p0) => new List<string> ();
+			public override SyncClientItemState GetItemState (string p0) =>
+				needsDownload.Contains (p0) ? SyncClientItemState.NeedsDownload : Modified.Contains (p0) ? SyncClientItemState.Modified : SyncClientItemState.Synced;
+			protected override ICollection<string> GetItemsNeedingDownloadCore (EnumSet p0) => needsDownload.ToList ();
 			protected override Java.Lang.Object GetSyncItemCore (string p0) => Items [p0];
-			protected override void RepairSyncItemCore (string p0) { }
+			protected override void RepairSyncItemCore (string p0) => needsDownload.Add (p0);
 			protected override void SetItemState (string p0, SyncClientItemState p1) { }
 			protected override bool SupportsPatchingCore () => true;
 
@@ -174,6 +213,7 @@ namespace Bindings.NorvoRo.Tests
 		{
 			public readonly List<string> Received = new List<string> ();
 			public readonly List<string> MilestonesAsked = new List<string> ();
+			public readonly List<string> Requested = new List<string> ();
 			public System.Exception Failure;
 
 			public string ServerId => "server";
@@ -192,9 +232,10 @@ namespace Bindings.NorvoRo.Tests
 			public SyncLatestItemsResult GetLatestItems (SyncMilestones p0, SyncLatestItemsSettings p1, IWorkState p2)
 			{
 				MilestonesAsked.Add (p0.ItemMilestone?.Value);
+				Requested.AddRange (p1.RequestedItemIds);
 				bool first = p0.ItemMilestone == null;
 				return new SyncLatestItemsResult {
-					Items = first ? new SyncItem [] { new NoteItem ("server-1") } : new SyncItem [0],
+					Items = (first ? new [] { "server-1" } : p1.RequestedItemIds).Select (id => new NoteItem (id)).ToArray<SyncItem> (),
 					ItemMilestone = first ? new SyncMilestone ("m1") : p0.ItemMilestone,
 					PermissionMilestone = new SyncMilestone ("p1"),
 				};

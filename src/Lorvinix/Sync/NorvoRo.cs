@@ -399,6 +399,53 @@ namespace Com.Lorvinix.Sync
 			}
 		}
 
+		/// <java-name>
+		/// getRequestedItemIds
+		/// </java-name>
+		public unsafe global::System.Collections.Generic.IList<string> RequestedItemIds {
+			[global::Android.Runtime.Register ("getRequestedItemIds", "()Ljava/util/List;", "")]
+			get {
+				const string __id = "getRequestedItemIds.()Ljava/util/List;";
+
+				try {
+					global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		/// <java-name>
+		/// getUploadedItemIds
+		/// </java-name>
+		public unsafe global::System.Collections.Generic.IList<string> UploadedItemIds {
+			[global::Android.Runtime.Register ("getUploadedItemIds", "()Ljava/util/List;", "")]
+			get {
+				const string __id = "getUploadedItemIds.()Ljava/util/List;";
+
+				try {
+					global::Java.Interop.JniObjectReference __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+					return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		/// <java-name>
+		/// getCanPatch
+		/// </java-name>
+		public unsafe bool CanPatch {
+			[global::Android.Runtime.Register ("getCanPatch", "()Z", "")]
+			get {
+				const string __id = "getCanPatch.()Z";
+
+				try {
+					return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
+				} finally {
+				}
+			}
+		}
+
 	}
 
 	/// <java-name>

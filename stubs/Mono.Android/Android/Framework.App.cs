@@ -110,9 +110,9 @@ namespace Android.App
 		delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 	}
 
-	// The stand-in host: on a device the system creates the application and runs activities; here
-	// Java's android.app.Launcher does, from the managed types' Java classes, calling the lifecycle
-	// methods in Android's order.
+	// The stand-in host: on a device the system creates the application and runs activities, and the
+	// user picks on the library's screens; here Java's android.app.Launcher does, from the managed
+	// types' Java classes, calling the lifecycle methods in Android's order.
 	[Register ("android/app/Launcher", DoNotGenerateAcw = true)]
 	public sealed class Launcher : Java.Lang.Object
 	{
@@ -145,6 +145,19 @@ namespace Android.App
 		{
 			var arg = new JniArgumentValue (activity);
 			_members.StaticMethods.InvokeVoidMethod ("finishActivity.(Landroid/app/Activity;)V", &arg);
+		}
+
+		// The user picks a verse reference on the library's open verse picker; the picker hands it
+		// to the request's onResult.
+		public static unsafe void PickVerse (string reference)
+		{
+			var native_reference = JNIEnv.NewString (reference);
+			try {
+				var arg = new JniArgumentValue (native_reference);
+				_members.StaticMethods.InvokeVoidMethod ("pickVerse.(Ljava/lang/String;)V", &arg);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_reference);
+			}
 		}
 	}
 }

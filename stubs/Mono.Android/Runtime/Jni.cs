@@ -19,8 +19,11 @@ namespace Android.Runtime
 
 		internal static IntPtr Env {
 			get {
-				if (env == IntPtr.Zero)
+				if (env == IntPtr.Zero) {
 					env = Attach ();
+					// The managed runtime's native methods are there from the start, as on a device.
+					_ = TypeManager.RuntimeMembers;
+				}
 				return env;
 			}
 		}

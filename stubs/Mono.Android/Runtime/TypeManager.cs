@@ -78,11 +78,12 @@ namespace Android.Runtime
 			Lookup (javaName)?.FirstOrDefault (NeedsJavaSubclass) ?? throw new InvalidOperationException ($"No managed type is registered for {javaName}.");
 
 		// A bound type wraps a Java class as it is; any other type (an app's subclass or interface
-		// implementation, or an implementor registered without DoNotGenerateAcw) needs a Java class of its own.
+		// implementation, under the Java name it registers if any, or an implementor registered without
+		// DoNotGenerateAcw) needs a Java class of its own.
 		internal static bool NeedsJavaSubclass (Type type)
 		{
 			var r = type.GetCustomAttribute<RegisterAttribute> (false);
-			return r == null || !r.DoNotGenerateAcw && !type.IsInterface && r.Name.StartsWith ("mono/", StringComparison.Ordinal);
+			return r == null || !r.DoNotGenerateAcw && !type.IsInterface;
 		}
 
 		// ---- peers ----
@@ -250,8 +251,13 @@ namespace Android.Runtime
 					if (runtime_members == null) {
 						runtime_members = new JniPeerMembers ("mono/android/Runtime", typeof (TypeManager));
 						var activate = JNINativeWrapper.CreateDelegate (new ActivateDelegate (Activate));
+						var define = JNINativeWrapper.CreateDelegate (new DefineManagedDelegate (DefineManaged));
 						kept_alive.Add (activate);
-						Jni.RegisterNatives (runtime_members.Class, new [] { ("activate", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Object;)V", Marshal.GetFunctionPointerForDelegate (activate)) });
+						kept_alive.Add (define);
+						Jni.RegisterNatives (runtime_members.Class, new [] {
+							("activate", "(Ljava/lang/Object;Ljava/lang/String;[Ljava/lang/Object;)V", Marshal.GetFunctionPointerForDelegate (activate)),
+							("defineManaged", "(Ljava/lang/String;)Ljava/lang/Class;", Marshal.GetFunctionPointerForDelegate (define)),
+						});
 					}
 					return runtime_members;
 				}
@@ -259,6 +265,16 @@ namespace Android.Runtime
 		}
 
 		delegate void ActivateDelegate (IntPtr jnienv, IntPtr klass, IntPtr self, IntPtr signature, IntPtr args);
+		delegate IntPtr DefineManagedDelegate (IntPtr jnienv, IntPtr klass, IntPtr name);
+
+		// Called when Java looks for an app's class by name that has not been defined yet: the Java
+		// class of the managed type registered under that name, or null.
+		static IntPtr DefineManaged (IntPtr jnienv, IntPtr klass, IntPtr name)
+		{
+			Jni.UseEnv (jnienv);
+			var type = Lookup (Jni.GetString (name).Replace ('.', '/'))?.FirstOrDefault (NeedsJavaSubclass);
+			return type == null ? IntPtr.Zero : Jni.NewLocalRef (GetJavaClass (type));
+		}
 
 		internal static IntPtr GetJavaClass (Type type)
 		{

@@ -1,8 +1,9 @@
 // Stand-in host: plays the system's part on a device. It creates the application and its
 // activities from their classes (managed subclasses included) and calls their lifecycle methods in
-// Android's order.
+// Android's order, and makes the user's pick on the library's verse picker.
 package android.app;
 
+import com.lorvinix.norvoro.versepicker.VersePickerUtility;
 import java.lang.reflect.InvocationTargetException;
 
 public final class Launcher {
@@ -42,5 +43,10 @@ public final class Launcher {
         activity.onPause();
         activity.onStop();
         activity.onDestroy();
+    }
+
+    /** The user picks a verse reference on the open verse picker. */
+    public static void pickVerse(String reference) {
+        VersePickerUtility.pick(reference);
     }
 }

@@ -32,6 +32,9 @@ public final class Runtime {
 
     public static native void activate(Object self, String constructorSignature, Object[] args);
 
+    /** The Java class of the app's managed type registered under the name, defined now; null if none is. */
+    private static native Class<?> defineManaged(String name);
+
     /** A managed exception on its way through Java frames; the managed side finds it again by id. */
     static final class ManagedException extends RuntimeException {
         final int id;
@@ -234,17 +237,34 @@ public final class Runtime {
         if (!javac.getTask(errors, files, null, options, null, List.of(unit)).call()) {
             throw new IllegalStateException("Could not define " + name + ":\n" + errors + "\n" + source);
         }
-        ClassLoader loader = new ClassLoader(Runtime.class.getClassLoader()) {
-            @Override
-            protected Class<?> findClass(String n) throws ClassNotFoundException {
-                ByteArrayOutputStream b = classes.get(n);
-                if (b == null) {
+        for (Map.Entry<String, ByteArrayOutputStream> e : classes.entrySet()) {
+            DEFINED.put(e.getKey(), e.getValue().toByteArray());
+        }
+        return APP_CLASSES.loadClass(name);
+    }
+
+    private static final Map<String, byte[]> DEFINED = new java.util.concurrent.ConcurrentHashMap<>();
+
+    // The generated classes share one loader, which sees the library's classes too, as an app's
+    // classes and the library share one class loader on a device; an app's class that is looked up
+    // by name before its first use is defined then.
+    private static final ClassLoader APP_CLASSES = new ClassLoader(Runtime.class.getClassLoader()) {
+        @Override
+        protected Class<?> findClass(String n) throws ClassNotFoundException {
+            byte[] bytes = DEFINED.get(n);
+            if (bytes == null) {
+                Class<?> managed = defineManaged(n);
+                if (managed == null) {
                     throw new ClassNotFoundException(n);
                 }
-                byte[] bytes = b.toByteArray();
-                return defineClass(n, bytes, 0, bytes.length);
+                return managed;
             }
-        };
-        return loader.loadClass(name);
+            return defineClass(n, bytes, 0, bytes.length);
+        }
+    };
+
+    /** The class loader of the app's classes: the library's loader and the generated classes. */
+    public static ClassLoader appClassLoader() {
+        return APP_CLASSES;
     }
 }

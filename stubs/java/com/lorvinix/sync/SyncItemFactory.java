@@ -21,12 +21,13 @@ public class SyncItemFactory {
         return item;
     }
 
-    // A canonical name writes a nested class with a dot where its binary name has a '$'.
+    // A canonical name writes a nested class with a dot where its binary name has a '$'. The app's
+    // classes are found with the library's.
     private static Class<?> load(String canonicalClassName) {
         String name = canonicalClassName == null ? "" : canonicalClassName;
         while (true) {
             try {
-                return Class.forName(name);
+                return Class.forName(name, true, mono.android.Runtime.appClassLoader());
             } catch (ClassNotFoundException e) {
                 int dot = name.lastIndexOf('.');
                 if (dot < 0) {
