@@ -1,5 +1,6 @@
 using Android.Runtime;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using Android.Content;
@@ -8,6 +9,7 @@ using Com.Lorvinix.Norvoro.Documents;
 using Com.Lorvinix.Documents.Contracts.Readingplan;
 using Com.Lorvinix.Sync.Client;
 using Java.Interop;
+using Java.Lang;
 
 namespace Com.Lorvinix.Digitallibrary {
 	/// <summary>

@@ -1,6 +1,10 @@
+using Android.Content;
+using Android.OS;
 using Android.Runtime;
+using Android.Views;
 using Java.Interop;
 using System;
+using Java.Lang;
 
 namespace Com.Lorvinix.Norvoro
 {

@@ -1,6 +1,7 @@
 using Android.Runtime;
 using Java.Interop;
 using System;
+using System.Collections.Generic;
 namespace Com.Lorvinix.Norvoro.Documents {
 	/// <java-name>
 	/// com/lorvinix/norvoro/documents/CreateNewDocumentFragment

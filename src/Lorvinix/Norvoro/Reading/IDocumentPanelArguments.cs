@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Com.Lorvinix.Norvoro.Reading

@@ -1,6 +1,12 @@
 using System;
+using System.Runtime.CompilerServices;
 using Android.Runtime;
+using Com.Lorvinix.Utility;
 using Java.Interop;
+using Java.IO;
+using Java.Lang;
+using Java.Net;
+using Java.Util;
 
 namespace Com.Lorvinix.Sync.Client
 {

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
+using System.Runtime;
+using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 

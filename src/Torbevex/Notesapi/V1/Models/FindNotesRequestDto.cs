@@ -1,6 +1,8 @@
 using Android.Runtime;
+using Com.Torbevex.Notesapi.V1.Models;
 using Java.Interop;
 using System;
+using System.Collections.Generic;
 
 namespace Com.Torbevex.Notesapi.V1.Models {
     // Disable some certain types of warnings that break our build

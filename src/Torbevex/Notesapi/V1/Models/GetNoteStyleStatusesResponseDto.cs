@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Com.Torbevex.Notesapi.V1.Models;
 using Java.Interop;
 using Android.Runtime;
 

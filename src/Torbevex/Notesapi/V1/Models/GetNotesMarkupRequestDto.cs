@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
+using Java.Lang;
 
 namespace Com.Torbevex.Notesapi.V1.Models
 {

@@ -1,7 +1,9 @@
 using Android.Runtime;
 using Java.Interop;
+using Java.Lang;
 using System;
 using System.Collections.Generic;
+using System.Text;
 
 namespace Com.Torbevex.Notesapi.V1.Models {
 	[Register ("com/torbevex/notesapi/v1/models/GetSyncItemsRequestDto", DoNotGenerateAcw = true)]

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using Android.Runtime;
 using Java.Interop;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
+using Java.Lang;
 
 namespace Com.Torbevex.Notesapi.V1.Models {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.torbevex.notesapi.v1.models']/class[@name='FindNotebooksRequestDto']"

@@ -1,6 +1,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Java.Lang;
 
 namespace Com.Torbevex.Notesapi.V1.Models
 {
