@@ -179,6 +179,30 @@ namespace Bindings.NorvoRo.Tests
 		}
 
 		[Fact]
+		public void StylesChangeSyncItemsAreCreatedAndAFindGoesOnFromItsNextKey ()
+		{
+			var word = Guid.NewGuid ().ToString ("N");
+			var created = CreateNotes (Note ("First " + word), Note ("Second " + word));
+			var style = new NoteStyleDto (NoteIndicator.Box, NoteColor.Darkgreen, NoteHighlight.Glow, word);
+
+			var changed = (GetNotesResponseDto) Notes.ChangeNoteStyles (new ChangeNoteStylesRequestDto (created.Select (n => n.Id).ToList (), style)).Value;
+			Assert.Equal (created.Select (n => (n.Id, "2", word)), Values (changed.Results).Select (n => (n.Id, n.Revision, n.Style.MarkupStyle)));
+			Assert.Equal (2, ((GetNoteStyleStatusesResponseDto) Notes.GetNoteStyleStatuses (new GetNoteStyleStatusesRequestDto (new [] { style })).Value).Statuses.Single ().NoteCount);
+			Assert.Equal (ServiceErrors.NotFound, Notes.ChangeNoteStyles (new ChangeNoteStylesRequestDto (new [] { "no-such-note" }, style)).Error.Code);
+
+			var server = ((GetSyncServerInfoResponseDto) Notes.GetSyncServerInfo (new GetSyncServerInfoRequestDto ()).Value).ServerId;
+			var item = new SyncItemDto (Guid.NewGuid ().ToString (), null, "made");
+			var made = (SyncItemDto) ((CreateSyncItemsResponseDto) Notes.CreateSyncItems (new CreateSyncItemsRequestDto (server, new [] { item })).Value).Results.Single ().Value;
+			var got = ((SyncDownResponseDto) Notes.GetSyncItems (new GetSyncItemsRequestDto (server, null, null, new [] { item.Id })).Value).Items.Single ();
+			Assert.Equal ((item.Id, "made", made.Revision), (got.Id, got.Data, got.Revision));
+
+			FindNotesResponseDto Find (FindNotesStartDto start) =>
+				(FindNotesResponseDto) Notes.FindNotes (new FindNotesRequestDto.Builder { Query = word, NoteLimit = new Java.Lang.Integer (1), Start = start }.Build ()).Value;
+			var first = Find (null);
+			Assert.Equal (created [1].Id, Find (new FindNotesStartDto (first.NextNoteKey)).Notes.Single ().Id);
+		}
+
+		[Fact]
 		public unsafe void PrayerListsComeBackAsTheyWereStored ()
 		{
 			var api = Service<IPrayerListApi> (NorvoRoServices.KeyPrayerListApi);

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Torbevex.Notesapi.V1.Models {
 	/// <summary>
-	/// Binds the Java model of a request to create sync items. INotesApi only hands it on to Java, so
-	/// only the peer plumbing is bound.
+	/// Binds the Java model of a request to create sync items: the sync server's id and the items. A
+	/// caller makes it and INotesApi.CreateSyncItems hands it on to Java.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/torbevex/notesapi/v1/models/CreateSyncItemsRequestDto", DoNotGenerateAcw=true)]
 	public class CreateSyncItemsRequestDto : global::Java.Lang.Object {
@@ -37,5 +37,31 @@ namespace Com.Torbevex.Notesapi.V1.Models {
 		/// Used when an existing Java reference is wrapped in a managed peer.
 		/// </summary>
 		protected CreateSyncItemsRequestDto (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/util/List;)V", "")]
+		public unsafe CreateSyncItemsRequestDto (string? serverId, global::System.Collections.Generic.IList<global::Com.Torbevex.Notesapi.V1.Models.SyncItemDto>? items)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Ljava/lang/String;Ljava/util/List;)V";
+			// A handle is already present when this peer is activated for an existing Java object.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_serverId = JNIEnv.NewString (serverId);
+			IntPtr native_items = global::Android.Runtime.JavaList<global::Com.Torbevex.Notesapi.V1.Models.SyncItemDto>.ToLocalJniHandle (items);
+			try {
+				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
+				__args [0] = new global::Java.Interop.JniArgumentValue (native_serverId);
+				__args [1] = new global::Java.Interop.JniArgumentValue (native_items);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_serverId);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_items);
+				// Keeps the caller's list reachable until the Java constructor has read the converted handle.
+				global::System.GC.KeepAlive (items);
+			}
+		}
 	}
 }

@@ -3,8 +3,8 @@ using Android.Runtime;
 
 namespace Com.Torbevex.Notesapi.V1.Models {
 	/// <summary>
-	/// Binds the Java model of the status of one note style. The other models hand it on by reference,
-	/// as a field or a list element, so only the peer plumbing is bound.
+	/// Binds the Java model of the status of one note style: the style and how many notes have it.
+	/// GetNoteStyleStatusesResponseDto hands it on as a list element.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/torbevex/notesapi/v1/models/NoteStyleStatusDto", DoNotGenerateAcw=true)]
 	public class NoteStyleStatusDto : global::Java.Lang.Object {
@@ -38,5 +38,53 @@ namespace Com.Torbevex.Notesapi.V1.Models {
 		/// read back from another model.
 		/// </summary>
 		protected NoteStyleStatusDto (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_getNoteCount;
+#pragma warning disable 0169
+		static Delegate GetGetNoteCountHandler ()
+		{
+			if (cb_getNoteCount == null)
+				cb_getNoteCount = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetNoteCount);
+			return cb_getNoteCount;
+		}
+
+		static int n_GetNoteCount (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Torbevex.Notesapi.V1.Models.NoteStyleStatusDto __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.NoteStyleStatusDto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.NoteCount;
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe int NoteCount {
+			[global::Android.Runtime.Register ("getNoteCount", "()I", "GetGetNoteCountHandler")]
+			get {
+				const string __id = "getNoteCount.()I";
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+			}
+		}
+
+		static Delegate cb_getStyle;
+#pragma warning disable 0169
+		static Delegate GetGetStyleHandler ()
+		{
+			if (cb_getStyle == null)
+				cb_getStyle = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetStyle);
+			return cb_getStyle;
+		}
+
+		static IntPtr n_GetStyle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Torbevex.Notesapi.V1.Models.NoteStyleStatusDto __this = global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.NoteStyleStatusDto> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Style);
+		}
+#pragma warning restore 0169
+
+		public virtual unsafe global::Com.Torbevex.Notesapi.V1.Models.NoteStyleDto? Style {
+			[global::Android.Runtime.Register ("getStyle", "()Lcom/torbevex/notesapi/v1/models/NoteStyleDto;", "GetGetStyleHandler")]
+			get {
+				const string __id = "getStyle.()Lcom/torbevex/notesapi/v1/models/NoteStyleDto;";
+				return global::Java.Lang.Object.GetObject<global::Com.Torbevex.Notesapi.V1.Models.NoteStyleDto> (_members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 }

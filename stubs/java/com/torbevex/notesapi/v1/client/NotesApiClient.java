@@ -112,7 +112,7 @@ public final class NotesApiClient implements INotesApi {
         return new ServiceResultOfT<>(new GetNotesResponseDto(results));
     }
 
-    /** Notes in or out of the trash (out unless asked), filtered by ids, query and anchored resource, sorted and limited. */
+    /** Notes in or out of the trash (out unless asked), filtered by ids, query and anchored resource, sorted, from the start key on and limited. */
     @Override
     public synchronized ServiceResultOfT<FindNotesResponseDto> findNotes(FindNotesRequestDto request) {
         if (request == null) {
@@ -133,10 +133,19 @@ public final class NotesApiClient implements INotesApi {
         if (request.getSort() == NoteSort.MODIFIEDDESC) {
             found.sort(Comparator.comparing((NoteDto note) -> noteChanges.get(note.getId())).reversed());
         }
-        int count = request.getNoteLimit() == null ? found.size() : Math.max(0, Math.min(request.getNoteLimit(), found.size()));
-        boolean more = count < found.size();
-        return new ServiceResultOfT<>(new FindNotesResponseDto(new ArrayList<>(found.subList(0, count)), more, null, null,
-                null, more ? found.get(count).getId() : null, Boolean.TRUE.equals(request.getNoteTotalField()) ? found.size() : null,
+        int from = 0;
+        if (request.getStart() != null) {
+            while (from < found.size() && !found.get(from).getId().equals(request.getStart().getNoteKey())) {
+                from++;
+            }
+            if (from == found.size()) {
+                return notFound("note", request.getStart().getNoteKey());
+            }
+        }
+        int to = request.getNoteLimit() == null ? found.size() : Math.min(from + Math.max(0, request.getNoteLimit()), found.size());
+        boolean more = to < found.size();
+        return new ServiceResultOfT<>(new FindNotesResponseDto(new ArrayList<>(found.subList(from, to)), more, null, null,
+                null, more ? found.get(to).getId() : null, Boolean.TRUE.equals(request.getNoteTotalField()) ? found.size() : null,
                 null, null, request.getUserLanguage()));
     }
 
@@ -171,23 +180,48 @@ public final class NotesApiClient implements INotesApi {
                 to < markups.size(), to < markups.size() ? String.valueOf(to) : null));
     }
 
-    /** One status for each style the request names. */
+    /** One status for each style the request names: how many notes out of the trash have that style. */
     @Override
     public synchronized ServiceResultOfT<GetNoteStyleStatusesResponseDto> getNoteStyleStatuses(GetNoteStyleStatusesRequestDto request) {
         if (request == null || request.getStyles() == null) {
             return invalid("The request names no styles");
         }
         List<NoteStyleStatusDto> statuses = new ArrayList<>();
-        for (NoteStyleDto ignored : request.getStyles()) {
-            statuses.add(new NoteStyleStatusDto());
+        for (NoteStyleDto style : request.getStyles()) {
+            int count = 0;
+            for (NoteDto note : notes.values()) {
+                NoteStyleDto held = note.getStyle();
+                if (style != null && held != null && !Boolean.TRUE.equals(note.getIsTrashed()) && held.getIndicator() == style.getIndicator()
+                        && held.getColor() == style.getColor() && held.getHighlight() == style.getHighlight()
+                        && Objects.equals(held.getMarkupStyle(), style.getMarkupStyle())) {
+                    count++;
+                }
+            }
+            statuses.add(new NoteStyleStatusDto(style, count));
         }
         return new ServiceResultOfT<>(new GetNoteStyleStatusesResponseDto(statuses));
     }
 
-    /** The request names no style and no note (its model has no fields), so nothing is changed. */
+    /** Gives each named note the request's style, or none of them when one is not held; the value holds the changed notes. */
     @Override
     public synchronized ServiceResultOfT<Object> changeNoteStyles(ChangeNoteStylesRequestDto request) {
-        return request == null ? invalid("No request") : new ServiceResultOfT<>(null);
+        if (request == null || request.getNoteIds() == null || request.getStyle() == null) {
+            return invalid("The request names no notes or no style");
+        }
+        for (String id : request.getNoteIds()) {
+            if (!notes.containsKey(id)) {
+                return notFound("note", id);
+            }
+        }
+        NoteDto.Builder set = new NoteDto.Builder();
+        set.setStyle(request.getStyle());
+        List<ServiceResultOfT<?>> results = new ArrayList<>();
+        for (String id : request.getNoteIds()) {
+            NoteDto note = notes.get(id);
+            results.add(new ServiceResultOfT<>(storeNote(note, set.build(), id, String.valueOf(Integer.parseInt(note.getRevision()) + 1),
+                    note.getCreated(), Instant.now().toString())));
+        }
+        return new ServiceResultOfT<>(new GetNotesResponseDto(results));
     }
 
     /** The distinct tags of the notes out of the trash that start with the text, alphabetically, up to the limit. */
@@ -408,10 +442,27 @@ public final class NotesApiClient implements INotesApi {
         return new ServiceResultOfT<>(new SyncDownResponseDto(String.valueOf(sequence), false, items, null, null));
     }
 
-    /** The request names no items (its model has no fields), so none is created. */
+    /** Stores each item that is new under a new revision; one with no id is invalid, one already held conflicts. */
     @Override
     public synchronized ServiceResultOfT<CreateSyncItemsResponseDto> createSyncItems(CreateSyncItemsRequestDto request) {
-        return request == null ? invalid("No request") : new ServiceResultOfT<>(new CreateSyncItemsResponseDto(new ArrayList<>()));
+        ServiceResultOfT<CreateSyncItemsResponseDto> refused = refuse(request == null ? null : request.getServerId());
+        if (refused != null || request.getItems() == null) {
+            return refused != null ? refused : invalid("The request names no items");
+        }
+        List<ServiceResultOfT<?>> results = new ArrayList<>();
+        for (SyncItemDto item : request.getItems()) {
+            if (item.getId() == null) {
+                results.add(invalid("The item has no id"));
+            } else if (syncItems.containsKey(item.getId())) {
+                results.add(fail(ServiceErrors.CONFLICT, "A sync item with id '" + item.getId() + "' exists"));
+            } else {
+                SyncItemDto stored = new SyncItemDto(item.getId(), String.valueOf(++sequence), item.getData());
+                syncItems.put(item.getId(), stored);
+                syncChanges.put(item.getId(), sequence);
+                results.add(new ServiceResultOfT<>(stored));
+            }
+        }
+        return new ServiceResultOfT<>(new CreateSyncItemsResponseDto(results));
     }
 
     private static final List<NotebookField> EDITABLE = List.of(NotebookField.DOCUMENTID, NotebookField.IMPORTID,
