@@ -247,21 +247,41 @@ public final class Runtime {
 
     // The generated classes share one loader, which sees the library's classes too, as an app's
     // classes and the library share one class loader on a device; an app's class that is looked up
-    // by name before its first use is defined then.
-    private static final ClassLoader APP_CLASSES = new ClassLoader(Runtime.class.getClassLoader()) {
-        @Override
-        protected Class<?> findClass(String n) throws ClassNotFoundException {
-            byte[] bytes = DEFINED.get(n);
-            if (bytes == null) {
-                Class<?> managed = defineManaged(n);
-                if (managed == null) {
-                    throw new ClassNotFoundException(n);
-                }
-                return managed;
-            }
-            return defineClass(n, bytes, 0, bytes.length);
+    // by name before its first use is defined then. The loader is parallel capable and holds no lock
+    // while the managed side generates a class (it may be generating another, which this loader
+    // then defines).
+    private static final class AppClassLoader extends ClassLoader {
+        static {
+            registerAsParallelCapable();
         }
-    };
+
+        AppClassLoader() {
+            super(Runtime.class.getClassLoader());
+        }
+
+        @Override
+        protected Class<?> loadClass(String n, boolean resolve) throws ClassNotFoundException {
+            try {
+                return getParent().loadClass(n);
+            } catch (ClassNotFoundException e) {
+                // One of the app's classes, or none.
+            }
+            synchronized (getClassLoadingLock(n)) {
+                Class<?> defined = findLoadedClass(n);
+                byte[] bytes = DEFINED.get(n);
+                if (defined != null || bytes != null) {
+                    return defined != null ? defined : defineClass(n, bytes, 0, bytes.length);
+                }
+            }
+            Class<?> managed = defineManaged(n);
+            if (managed == null) {
+                throw new ClassNotFoundException(n);
+            }
+            return managed;
+        }
+    }
+
+    private static final ClassLoader APP_CLASSES = new AppClassLoader();
 
     /** The class loader of the app's classes: the library's loader and the generated classes. */
     public static ClassLoader appClassLoader() {
