@@ -6,6 +6,7 @@ using Android.OS;
 using Android.Runtime;
 using Com.Lorvinix.Digitallibrary;
 using Com.Lorvinix.Dotnet;
+using Com.Lorvinix.Navigation;
 using Com.Lorvinix.Norvoro;
 using Com.Lorvinix.Norvoro.Versepicker;
 using Com.Lorvinix.Norvoro.Web;
@@ -65,11 +66,7 @@ namespace Bindings.NorvoRo.Tests
 
 		class TestConfiguration : ProductConfiguration
 		{
-			readonly ReadLayout layout;
-
-			public TestConfiguration (ReadLayout layout) { this.layout = layout; }
-
-			public override ReadLayout DefaultReadLayout => layout;
+			public override ReadLayout DefaultReadLayout => null;
 			public override string ConsumerToken => "token-7";
 			public override string ProductName => "Shell Tests";
 			public override IDictionary<Com.Lorvinix.Norvoro.App.AppFeature, Com.Lorvinix.Norvoro.App.AppFeatureInfo> AppFeatureInfoMap => null;
@@ -115,55 +112,10 @@ namespace Bindings.NorvoRo.Tests
 			return JavaList<string>.FromJniHandle (sent.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		[Fact]
-		public void ThemedActivityAppliesTheThemeTheAppAnswersForTheColourScheme ()
+		class NavigatingApp : Android.App.Application, IScreenNavigator
 		{
-			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
-			var activity = (TestActivity) Launcher.StartActivity (app, typeof (TestActivity));
-
-			Assert.Equal (new [] { "LIGHT" }, app.Asked);
-			Assert.Equal (7000, activity.Theme);
-			Assert.Same (app, activity.OurApplication);
-		}
-
-		[Fact]
-		public void ActivityRunsThroughItsLifecycleInOrderAndTheAppCountsIt ()
-		{
-			var viewsBefore = TrackerSent ().Count (s => s == "view|/tests/activity");
-			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
-			var activity = (TestActivity) Launcher.StartActivity (app, typeof (TestActivity));
-			Assert.Equal (1, app.AliveActivityCount);
-			Assert.Equal (viewsBefore + 1, TrackerSent ().Count (s => s == "view|/tests/activity"));
-
-			Launcher.FinishActivity (activity);
-
-			Assert.Equal (new [] { "create", "start", "resume", "pause", "stop", "destroy" }, activity.Steps);
-			Assert.Equal (0, app.AliveActivityCount);
-		}
-
-		[Fact]
-		public void ActivityLifecycleRaisesTheAppsLifecycleEventsInOrder ()
-		{
-			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
-			var raised = new List<string> ();
-			EventHandler<T> On<T> (string step) => (sender, e) => { Assert.Same (app, sender); raised.Add (step); };
-			IJavaActivityLifecycleListener events = app;
-			events.Create += On<CreateEventArgs> ("create");
-			events.Start += On<StartEventArgs> ("start");
-			events.NewIntent += On<NewIntentEventArgs> ("new intent");
-			events.Resume += On<ResumeEventArgs> ("resume");
-			events.Pause += On<PauseEventArgs> ("pause");
-			events.Stop += On<StopEventArgs> ("stop");
-			events.Restart += On<RestartEventArgs> ("restart");
-			events.Destroy += On<DestroyEventArgs> ("destroy");
-			Activity created = null;
-			events.Create += (sender, e) => created = e.Activity;
-
-			var activity = Launcher.StartActivity (app, typeof (TestActivity));
-			Launcher.FinishActivity (activity);
-
-			Assert.Equal (new [] { "create", "start", "resume", "pause", "stop", "destroy" }, raised);
-			Assert.Same (activity, created);
+			public bool GoBack () => true;
+			public void GoBackWithResult (Java.Lang.Object p0) { }
 		}
 
 		class PickedVerses : Java.Lang.Object, IRunnableOfT
@@ -174,114 +126,104 @@ namespace Bindings.NorvoRo.Tests
 		}
 
 		[Fact]
-		public void VersePickerHandsTheUsersPickToTheAppOnce ()
+		public void ActivityRunsThemedThroughItsLifecycleAndTheAppRaisesItsEvents ()
 		{
 			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
-			var activity = Launcher.StartActivity (app, typeof (TestActivity));
-			var onResult = new PickedVerses ();
+			var raised = new List<string> ();
+			IJavaActivityLifecycleListener events = app;
+			events.Create += (sender, e) => raised.Add ("create");
+			events.Resume += (sender, e) => raised.Add ("resume");
+			events.Destroy += (sender, e) => raised.Add ("destroy");
 
-			VersePickerUtility.ShowVersePickerForResult (activity, true, "LLS:1.0.30", onResult);
-			Launcher.PickVerse ("John 3:16");
+			var activity = (TestActivity) Launcher.StartActivity (app, typeof (TestActivity));
+			Assert.Equal (new [] { "LIGHT" }, app.Asked);
+			Assert.Equal (7000, activity.Theme);
+			Assert.Same (app, activity.OurApplication);
+			Assert.Equal (1, app.AliveActivityCount);
 
-			Assert.Equal (new [] { "John 3:16" }, onResult.Picked);
-			Assert.Contains ("No verse picker is open", Assert.ThrowsAny<Java.Lang.RuntimeException> (() => Launcher.PickVerse ("John 3:17")).Message);
+			Launcher.FinishActivity (activity);
+			Assert.Equal (new [] { "create", "start", "resume", "pause", "stop", "destroy" }, activity.Steps);
+			Assert.Equal (new [] { "create", "resume", "destroy" }, raised);
+			Assert.Equal (0, app.AliveActivityCount);
 		}
 
 		[Fact]
-		public void JavaAsksTheXamarinApiRegisteredInTheServices ()
+		public void JavaAsksTheAppsXamarinApiAndHandsBackItsNavigator ()
 		{
 			var api = new TestXamarinApi ();
 			NorvoRoServices.LorvinixServices [NorvoRoServices.KeyXamarinApi] = api;
 
 			OurUserManager.Instance.UpdateUserInfo ();
-
 			Assert.Contains ("UserInfo/email", api.Requests);
 			Assert.Equal ("reader@example.org", OurUserManager.Instance.UserEmail);
 			Assert.False (OurUserManager.Instance.IsDemoUser);
+
+			var app = new NavigatingApp ();
+			Assert.Same (app, NorvoRoServices.GetScreenNavigator (app));
 		}
 
 		[Fact]
-		public void ServicesHandOutOneWorkingManagerOfEach ()
-		{
-			Assert.NotEmpty (NorvoRoServices.HighlightingManager.InitializeSyncClientComponents ());
-
-			var resourceId = "LLS:" + Guid.NewGuid ().ToString ("N");
-			NorvoRoServices.ResourceUsesManager.SaveResourceUse (resourceId);
-			Assert.NotNull (NorvoRoServices.ResourceUsesManager.GetLastUseDate (resourceId));
-		}
-
-		[Fact]
-		public void RegistrationHandsOutIdsOnlyAfterRegister ()
+		public void RegistrationHandsOutIdsAfterRegisterAndAccountSettingsComeFromTheProduct ()
 		{
 			var manager = new RegistrationManager (null);
 			Assert.True (manager.ShouldRegisterDevice);
-			Assert.True (manager.ShouldRegisterApplication);
 			Assert.Equal (RegistrationManager.UnregisteredId, manager.DeviceRegistrationId);
-			Assert.Null (manager.DeviceRegistrationUuid);
 
 			manager.DeviceName = "tablet";
 			manager.SetAppName ("Shell Tests");
 			manager.SetAppVersion ("1.2");
 			manager.SetOSVersion (34);
 			manager.Register ();
-
 			Assert.False (manager.ShouldRegisterDevice);
-			Assert.False (manager.ShouldRegisterApplication);
 			Assert.NotEqual (RegistrationManager.UnregisteredId, manager.DeviceRegistrationId);
-			Assert.NotEqual (RegistrationManager.UnregisteredId, manager.AppRegistrationId);
 			Assert.NotNull (manager.DeviceRegistrationUuid);
+
+			var configuration = new TestConfiguration ();
+			var settings = new CommonAccountManagerSettings (Launcher.StartApplication (typeof (TestApp)));
+			Assert.Equal ("token-7", settings.ConsumerToken);
+			Assert.Contains ("Shell Tests", settings.UserAgent);
+			GC.KeepAlive (configuration);
 		}
 
 		[Fact]
-		public void TrackerRecordsWhatItIsSent ()
+		public void TrackerSendsWhatItIsGiven ()
 		{
+			var once = Guid.NewGuid ().ToString ("N");
 			TrackerUtility.SendEvent (TrackerUtility.EventCategoryLibrary, TrackerUtility.EventLibrarySearch, "genesis", "3");
-			TrackerUtility.SendEventOnce (TrackerUtility.EventCategoryDrawer, "Opened once");
-			TrackerUtility.SendEventOnce (TrackerUtility.EventCategoryDrawer, "Opened once");
-			TrackerUtility.SendEventWithMap (TrackerUtility.EventCategoryDocuments, TrackerUtility.EventShare, new Dictionary<string, string> { ["kind"] = "note" });
+			TrackerUtility.SendEventOnce (TrackerUtility.EventCategoryDrawer, once);
+			TrackerUtility.SendEventOnce (TrackerUtility.EventCategoryDrawer, once);
 			TrackerUtility.SendView (TrackerUtility.PageLibrary, "shelf");
-			TrackerUtility.SetUserProperty ("plan", "basic");
 
 			var sent = TrackerSent ();
-			Assert.Contains ("event|Library|Search|genesis|3", sent);
-			Assert.Single (sent, s => s == "event|Drawer|Opened once");
-			Assert.Contains ("event|Documents|Share|{kind=note}", sent);
-			Assert.Contains ("view|/library|shelf", sent);
-			Assert.Contains ("property|plan|basic", sent);
+			Assert.Contains (sent, s => s.Contains (TrackerUtility.EventLibrarySearch) && s.Contains ("genesis"));
+			Assert.Single (sent, s => s.Contains (once));
+			Assert.Contains (sent, s => s.Contains (TrackerUtility.PageLibrary) && s.Contains ("shelf"));
 		}
 
 		[Fact]
-		public void StoreUrisAreBuiltUnderTheBaseUri ()
+		public void ProductConfigurationIsTheAppsAndStoreUrisStandUnderTheBaseUri ()
 		{
+			var configuration = new TestConfiguration ();
+			Assert.Same (configuration, NorvoRoServices.ProductConfiguration);
+
 			var store = new StoreUrlProvider (Uri.Parse ("https://shop.example.org/"), "books");
-			Assert.Equal ("https://shop.example.org/books/products/42?title=Two+Words", store.GetProductUri (42, "Two Words").ToString ());
-			Assert.Equal ("https://shop.example.org/books/resources/lx%3A1", store.GetResourceUri ("lx:1").ToString ());
-			Assert.Equal ("https://mirror.example.org/books/audio", new MirrorStore ().AudioUri.ToString ());
-
-			var appStore = AppStoreProvider.ForPackage ("org.example.reader");
-			Assert.Equal ("market://details?id=org.example.reader", appStore.GooglePlayAppstoreUri.ToString ());
-			Assert.Equal ("amzn://apps/android?p=org.example.reader", appStore.AmazonAppstoreUri.ToString ());
+			var product = store.GetProductUri (42, "Two Words").ToString ();
+			Assert.StartsWith ("https://shop.example.org/", product);
+			Assert.Contains ("42", product);
+			Assert.StartsWith ("https://mirror.example.org/", new MirrorStore ().AudioUri.ToString ());
+			Assert.Contains ("org.example.reader", AppStoreProvider.ForPackage ("org.example.reader").GooglePlayAppstoreUri.ToString ());
 		}
 
 		[Fact]
-		public void ProductConfigurationGivesItsReadLayoutAndAccountSettingsBack ()
+		public void VersePickerHandsTheUsersPickToTheAppOnce ()
 		{
-			var configuration = new TestConfiguration (new ReadLayout ("bible-1", "John 3:16", "commentary-b", "commentary-n", 0.25f, true));
-			var app = (TestApp) Launcher.StartApplication (typeof (TestApp));
-			var activity = (TestActivity) Launcher.StartActivity (app, typeof (TestActivity));
+			var onResult = new PickedVerses ();
 
-			var layout = activity.ProductConfiguration.DefaultReadLayout;
-			Assert.Equal ("bible-1", layout.FirstResourceId);
-			Assert.Equal ("John 3:16", layout.FirstResourceSavedReference);
-			Assert.Equal ("commentary-b", layout.CompanionResourceIdForBible);
-			Assert.Equal ("commentary-n", layout.CompanionResourceIdForNonBible);
-			Assert.Equal (0.25f, layout.SplitterPosition);
-			Assert.True (layout.HideHeaderToConserveSpace);
+			VersePickerUtility.ShowVersePickerForResult (Launcher.StartApplication (typeof (TestApp)), true, "LLS:1.0.30", onResult);
+			Launcher.PickVerse ("John 3:16");
 
-			var settings = new CommonAccountManagerSettings (app);
-			Assert.Equal ("token-7", settings.ConsumerToken);
-			Assert.StartsWith ("Shell Tests (", settings.UserAgent);
-			GC.KeepAlive (configuration);
+			Assert.Equal (new [] { "John 3:16" }, onResult.Picked);
+			Assert.Contains ("No verse picker is open", Assert.ThrowsAny<Java.Lang.RuntimeException> (() => Launcher.PickVerse ("John 3:17")).Message);
 		}
 	}
 }

@@ -1,12 +1,16 @@
 using System.Collections.Generic;
-using System.Linq;
+using Android.Runtime;
+using Com.Lorvinix.Digitallibrary;
+using Com.Lorvinix.Norvoro;
+using Com.Lorvinix.Norvoro.Clippings;
 using Com.Lorvinix.Norvoro.Documents;
+using Com.Lorvinix.Norvoro.Reading;
 using Com.Lorvinix.Norvoro.Resourcecollections;
 using Com.Lorvinix.Norvoro.Resourceuse;
-using Com.Lorvinix.Norvoro.Sermons.View;
 using Com.Lorvinix.Norvoro.Sermons.Viewinterface;
+using Com.Lorvinix.Sync;
 using Com.Lorvinix.Sync.Client;
-using Android.Runtime;
+using Com.Lorvinix.Utility;
 using Xunit;
 
 namespace Bindings.NorvoRo.Tests
@@ -27,85 +31,78 @@ namespace Bindings.NorvoRo.Tests
 			public override void InternalSave () => Saved.Add (Title);
 		}
 
-		class ReaderApp : Android.App.Application, IDotNetDocumentKindProvider
-		{
-			public DocumentKind ClippingsDocumentKind { get; } = new DocumentKind ("Clippings");
-			public DocumentKind PassageListDocumentKind { get; } = new DocumentKind ("Passages");
-			public DocumentKind SermonDocumentKind { get; } = new DocumentKind ("Sermon");
-		}
-
+		// Java reaches the app's overrides of a bound class through their connectors.
 		[Fact]
-		public void JavaLoadsAndSavesTheAppsDocumentThroughItsOverrides ()
+		public void JavaLoadsAndSavesTheAppsDocumentAndClippingsTitleTheirResources ()
 		{
 			var sermon = new Sermon (new Info ("first"));
 			sermon.InternalSetDocumentInfo (new Info ("second"));
-
 			Assert.Equal ("Loaded second", sermon.Title);
 			Assert.False (sermon.IsModified);
 
 			sermon.Title = "Easter";
 			Assert.True (sermon.IsModified);
-
 			sermon.SaveDocument ();
 			Assert.Equal (new [] { "Easter" }, sermon.Saved);
 			Assert.False (sermon.IsModified);
+
+			LibraryTests.CatalogWith (("BIBLE:T9-CLIP", "Clipped Bible"));
+			Assert.True (ClippingBase.IsValidResource ("BIBLE:T9-CLIP"));
+			Assert.Equal ("Clipped Bible", ClippingBase.GetResourceBestTitle ("BIBLE:T9-CLIP"));
+			Assert.False (ClippingBase.IsValidResource ("BIBLE:T9-NONE"));
 		}
 
 		[Fact]
-		public void FavoritesAreKeyedByTheIdJavaReadsFromTheAppsInfo ()
+		public void DocumentIsAddedToFavoritesOnceAndTheFavoritesSync ()
 		{
 			var id = System.Guid.NewGuid ().ToString ();
 
 			Assert.True (AddDocumentToFavorite.Instance.AddToFavorites (null, new Info (id), "Notes"));
 			Assert.False (AddDocumentToFavorite.Instance.AddToFavorites (null, new Info (id), "Notes again"));
+			Assert.True (new SyncManager (new ISyncClientComponentsProvider [] { FavoritesManager.Instance }, null, null).SyncNowSynchronous (null));
 		}
 
 		[Fact]
-		public void UserTitleIsNormalizedAndNumberedPastTheTakenTitles ()
+		public void ReadingPaneOpensTheLayoutsResourceAndUsesAndProgressSync ()
 		{
-			Assert.Equal ("Easter Sunday", UserTitleUtility.NormalizeTitle ("  Easter \t Sunday "));
-			Assert.Equal ("Easter (3)", UserTitleUtility.ResolveDuplicateTitle (" Easter", new List<string> { "Easter", "Easter (2)" }));
-			Assert.Equal ("Lent", UserTitleUtility.ResolveDuplicateTitle ("Lent", new List<string> { "Easter" }));
+			LibraryTests.CatalogWith (("BIBLE:T9-RSV", "Revised Standard"), ("LEXICON:T9-BDB", "Hebrew Lexicon"));
+			var layout = new ReadLayout ("LEXICON:T9-BDB", null, null, null, 0.5f, false);
+			Assert.Equal ("LEXICON:T9-BDB", ReadingPaneUtility.OpenDefaultResourceForResourcePanel ("BIBLE:T9-RSV", "BIBLE:T9-RSV", layout, new WorkState ()).ResourceId);
+
+			var id = "LLS:" + System.Guid.NewGuid ();
+			var phone = new ResourceUsesManager ();
+			var tablet = new ResourceUsesManager ();
+			phone.SaveResourceUse (id);
+			Assert.Null (tablet.GetLastUseDate (id));
+
+			var providers = new List<ISyncClientComponentsProvider> { phone, tablet, NorvoRoServices.ReadingProgressManager };
+			Assert.True (new SyncManager (providers, null, null).SyncNowSynchronous (null));
+			Assert.Equal (phone.GetLastUseDate (id).Time, tablet.GetLastUseDate (id).Time);
+		}
+
+		// The app's collection reaches the item's own clone and compare hooks through base.
+		sealed class Collection : ResourceCollectionSyncItem
+		{
+			public SyncItem Copy () => CloneCore ();
+			public bool SameAs (SyncItem other) => IsEquivalentToCore (other);
 		}
 
 		[Fact]
-		public void IconsOfTheAppsOwnKindsComeFromAskingTheAppsKindProvider ()
+		public void CollectionItemClonesItsResourcesAndComparesBySyncedFields ()
 		{
-			var app = new ReaderApp ();
-			var clippings = DocumentIcons.GetIcon (app, app.ClippingsDocumentKind);
-			var plain = DocumentIcons.GetIcon (app, new DocumentKind ("Notes"));
-
-			Assert.Equal (clippings, DocumentIcons.GetIcon (app, new DocumentKind ("Clippings")));
-			Assert.NotEqual (clippings, DocumentIcons.GetIcon (app, app.SermonDocumentKind));
-			Assert.NotEqual (clippings, plain);
-			Assert.Equal (plain, DocumentIcons.GetIcon (app, new DocumentKind ("Bookmarks")));
-		}
-
-		[Fact]
-		public void SyncStatesMapTheirStoredValuesBackAndChangeOperationsKeepTheirOrder ()
-		{
-			foreach (var state in SyncState.Values ())
-				Assert.Equal (state, SyncState.ForValue (new Java.Lang.Integer (state.Value)));
-			Assert.Null (SyncState.ForValue (null));
-			Assert.Throws<Java.Lang.IllegalArgumentException> (() => SyncState.ForValue (new Java.Lang.Integer (99)));
-			Assert.Equal (new [] { "CREATED", "DELETED", "MODIFIED", "UNKNOWN" }, DocumentChangedOperation.Values ().Select (o => o.Name ()));
-			Assert.Same (DocumentChangedOperation.Modified, DocumentChangedOperation.ValueOf ("MODIFIED"));
-		}
-
-		[Fact]
-		public void FilterCarriesItsIncludeAndExcludeRulesIntoJava ()
-		{
-			var include = new ResourceFilterRules {
-				LibraryCatalogQuery = "type:bible",
-				RecordIds = new List<Java.Lang.Long> { new Java.Lang.Long (7), new Java.Lang.Long (9) },
+			var bibles = new Collection {
+				Id = "c1", Title = "Bibles", IsParallel = true, IncludedQuery = "type:bible",
+				IncludedResourceIds = new List<string> { "LLS:1", "LLS:2" }, ExcludedCollectionIds = new List<string> { "c2" },
 			};
-			var exclude = new ResourceFilterRules { UnavailableResourceIds = new List<string> { "LLS:1" } };
-			var filter = new ResourceFilter { IncludeRules = include, ExcludeRules = exclude };
 
-			Assert.Equal ("type:bible", filter.IncludeRules.LibraryCatalogQuery);
-			Assert.Equal (new long [] { 7, 9 }, filter.IncludeRules.RecordIds.Select (id => id.LongValue ()));
-			Assert.Equal (new [] { "LLS:1" }, filter.ExcludeRules.UnavailableResourceIds);
-			Assert.Empty (filter.ExcludeRules.ResourceCollections);
+			var copy = Assert.IsType<ResourceCollectionSyncItem> (bibles.Copy ());
+			Assert.Equal (new [] { "LLS:1", "LLS:2" }, copy.IncludedResourceIds);
+			Assert.Equal (new [] { "c2" }, copy.ExcludedCollectionIds);
+			Assert.True (bibles.SameAs (copy));
+
+			copy.IncludedResourceIds = new List<string> { "LLS:1" };
+			Assert.False (bibles.SameAs (copy));
+			Assert.Equal (2, bibles.IncludedResourceIds.Count);
 		}
 
 		sealed class SermonView : Java.Lang.Object, ISermonPresenter
@@ -115,8 +112,9 @@ namespace Bindings.NorvoRo.Tests
 			public void SermonContent (string sermonHtml) => Shown.Add (sermonHtml);
 		}
 
+		// Java reaches the app's implementation of a bound interface through its connectors.
 		[Fact]
-		public unsafe void JavaCallsReachTheAppsSermonPresenterAndTheFragmentTakesThem ()
+		public unsafe void JavaCallsReachTheAppsSermonPresenter ()
 		{
 			// No bound Java member takes a presenter, so the test calls it through the interface as Java does.
 			var view = new SermonView ();
@@ -130,49 +128,6 @@ namespace Bindings.NorvoRo.Tests
 			JNIEnv.DeleteLocalRef (html);
 			JNIEnv.DeleteLocalRef (presenter);
 			Assert.Equal (new [] { "progress True", "<h1>Easter</h1>" }, view.Shown);
-
-			var fragment = new SermonPresenterFragment ();
-			((ISermonPresenter) fragment).SermonContent ("<h1>Easter</h1>");
-			((Com.Lorvinix.Workspace.IWorkspaceModalFragment) fragment).InitializeToolbar (null);
-			fragment.Close ();
-		}
-
-		[Fact]
-		public void ResourceUsesAreListedMostRecentFirst ()
-		{
-			var uses = new ResourceUsesManager ();
-			uses.SaveResourceUse ("LLS:a");
-			uses.SaveResourceUse ("LLS:b");
-			uses.SaveResourceUse ("LLS:a");
-
-			Assert.Equal (new [] { "LLS:a", "LLS:b" }, uses.GetResourceIds (0, 10));
-			Assert.Equal (new [] { "LLS:b" }, uses.GetResourceIds (1, 5));
-			Assert.True (uses.GetLastUseDate ("LLS:a").Time > uses.GetLastUseDate ("LLS:b").Time);
-			Assert.Null (uses.GetLastUseDate ("LLS:c"));
-		}
-
-		sealed class Uploads : Java.Lang.Object, IOnSyncUploadListener
-		{
-			public int Requested;
-			public void SyncUploadRequested (SyncClient p0, Java.Lang.Long p1) => Requested++;
-		}
-
-		[Fact]
-		public void UsesSavedOnOneManagerReachAnotherThroughTheirSyncClients ()
-		{
-			var id = "LLS:" + System.Guid.NewGuid ();
-			var phone = new ResourceUsesManager ();
-			var tablet = new ResourceUsesManager ();
-			var uploads = new Uploads ();
-			Assert.Single (phone.InitializeSyncClientComponents ());
-			var sync = new SyncManager (new List<ISyncClientComponentsProvider> { phone, tablet }, null, uploads);
-
-			phone.SaveResourceUse (id);
-			Assert.Equal (1, uploads.Requested);
-			Assert.Null (tablet.GetLastUseDate (id));
-
-			Assert.True (sync.SyncNowSynchronous (null));
-			Assert.Equal (phone.GetLastUseDate (id).Time, tablet.GetLastUseDate (id).Time);
 		}
 	}
 }

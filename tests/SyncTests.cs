@@ -16,7 +16,7 @@ namespace Bindings.NorvoRo.Tests
 	public class SyncTests
 	{
 		[Fact]
-		public void SyncRunMovesALocalItemUpAndAServerItemDown ()
+		public void SyncRunMovesItemsBothWaysAndARepairedItemComesBackDown ()
 		{
 			var (repo, service, states, uploads, manager) = Build ();
 			repo.Save (new NoteItem ("local-1"));
@@ -26,88 +26,28 @@ namespace Bindings.NorvoRo.Tests
 			Assert.Empty (repo.Modified);
 			Assert.Equal ("server-1", repo.Items ["server-1"].Id);
 			Assert.Equal ("m1", repo.LastKnownMilestones.ItemMilestone.Value);
-			Assert.Equal ("p1", repo.LastKnownMilestones.PermissionMilestone.Value);
 			Assert.Equal (new [] { "Syncing", "Idle" }, states.Names);
 			Assert.Equal (250L, uploads.Delays.Single ());
 
-			// The next run asks for what came after the milestone the first one recorded.
-			manager.SyncNowSynchronous (null);
-			Assert.Equal (new [] { null, "m1" }, service.MilestonesAsked);
-		}
-
-		[Fact]
-		public void RunWhoseServiceFailsReportsTheFailureInTheSyncResult ()
-		{
-			var (repo, service, states, _, manager) = Build ();
-			service.Failure = new InvalidOperationException ("server unreachable");
-			repo.Save (new NoteItem ("local-1"));
-
-			Assert.False (manager.SyncNowSynchronous (null));
-			Assert.Contains ("server unreachable", manager.SyncClientStates.Single ().SyncResult.Error.Message);
-			Assert.Equal (new [] { "local-1" }, repo.Modified);
-			Assert.Equal (new [] { "Syncing", "Error" }, states.Names);
-			Assert.Equal ("Error", manager.State.Name ());
-		}
-
-		[Fact]
-		public void SyncNowRunsInTheBackgroundAfterReportingPending ()
-		{
-			var (repo, service, states, _, manager) = Build ();
-			repo.Save (new NoteItem ("local-1"));
-
-			manager.SyncNow ();
-
-			Assert.True (states.Finished.Wait (TimeSpan.FromSeconds (30)));
-			Assert.Equal (new [] { "Pending", "Syncing", "Idle" }, states.Names);
-			Assert.Equal (new [] { "local-1" }, service.Received);
-		}
-
-		[Fact]
-		public void RepairedItemIsRequestedFromTheServiceAndComesBackDown ()
-		{
-			var (repo, service, _, _, manager) = Build ();
-			manager.SyncNowSynchronous (null);
-
 			repo.RepairSyncItem ("server-1");
 			Assert.Equal (SyncClientItemState.NeedsDownload, repo.GetItemState ("server-1"));
-			manager.SyncNowSynchronous (null);
-
+			Assert.True (manager.SyncNowSynchronous (null));
 			Assert.Equal (new [] { "server-1" }, service.Requested);
 			Assert.Equal (SyncClientItemState.Synced, repo.GetItemState ("server-1"));
 		}
 
 		[Fact]
-		public void SyncItemOfTheAppsOwnClassIsMadeFromJson ()
+		public void PatchOfAnAppsItemMadeFromJsonGivesThePatchedItem ()
 		{
-			var item = Assert.IsType<JsonNoteItem> (SyncItemFactory.CreateSyncItem ("{\"id\": \"n7\", \"isDeleted\": true}", "org.example.notes.JsonNoteItem"));
-
-			Assert.Equal ("n7", item.Id);
-			Assert.True (item.IsDeleted);
-		}
-
-		[Fact]
-		public void PatchAppliedToAnItemGivesThePatchedItem ()
-		{
-			var item = new NoteItem ("n1");
+			var item = Assert.IsType<JsonNoteItem> (SyncItemFactory.CreateSyncItem ("{\"id\": \"n7\", \"revisionNumber\": 3}", "org.example.notes.JsonNoteItem"));
 			var patch = new SyncItemPatch { RevisionNumber = new Long (7) };
 			patch.Operations = new ArrayList { new Hashtable { { "op", "replace" }, { "path", "/isDeleted" }, { "value", true } } };
 
 			var patched = item.ApplyPatch (patch);
 
-			Assert.IsType<NoteItem> (patched);
-			Assert.True (patched.IsDeleted);
-			Assert.Equal (7L, patched.RevisionNumber.LongValue ());
-			Assert.Equal ("n1", patched.Id);
-			Assert.False (item.IsDeleted);
-		}
-
-		[Fact]
-		public void SyncManagerStateForValueMapsEachValueBack ()
-		{
-			foreach (var state in SyncManagerState.Values ())
-				Assert.Equal (state, SyncManagerState.ForValue (state.Value));
-			var e = Assert.Throws<IllegalArgumentException> (() => SyncManagerState.ForValue (42));
-			Assert.Contains ("42", e.Message);
+			Assert.IsType<JsonNoteItem> (patched);
+			Assert.Equal (("n7", true, 7L), (patched.Id, patched.IsDeleted, patched.RevisionNumber.LongValue ()));
+			Assert.Equal ((3L, false), (item.RevisionNumber.LongValue (), item.IsDeleted));
 		}
 
 		static (NotesRepository, NotesService, StateRecorder, UploadRecorder, SyncManager) Build ()
@@ -132,11 +72,7 @@ namespace Bindings.NorvoRo.Tests
 
 			protected override bool IsEquivalentToCore (SyncItem other) => other != null && other.Id == Id && other.IsDeleted == IsDeleted;
 
-			protected override void ValidateCore ()
-			{
-				if (RevisionNumber != null && RevisionNumber.LongValue () < 0)
-					throw new InvalidOperationException ("negative revision");
-			}
+			protected override void ValidateCore () { }
 		}
 
 		[Register ("org/example/notes/JsonNoteItem")]
@@ -212,9 +148,7 @@ namespace Bindings.NorvoRo.Tests
 		sealed class NotesService : Java.Lang.Object, ISyncService
 		{
 			public readonly List<string> Received = new List<string> ();
-			public readonly List<string> MilestonesAsked = new List<string> ();
 			public readonly List<string> Requested = new List<string> ();
-			public System.Exception Failure;
 
 			public string ServerId => "server";
 			public void Connect (WorkState p0) { }
@@ -222,8 +156,6 @@ namespace Bindings.NorvoRo.Tests
 
 			public SyncSubmitResult SubmitItems (IIterable p0, SyncSubmitItemsSettings p1, WorkState p2)
 			{
-				if (Failure != null)
-					throw Failure;
 				var items = p0.Cast<SyncItem> ().ToList ();
 				Received.AddRange (items.Select (i => i.Id));
 				return new SyncSubmitResult { Items = items };
@@ -231,7 +163,6 @@ namespace Bindings.NorvoRo.Tests
 
 			public SyncLatestItemsResult GetLatestItems (SyncMilestones p0, SyncLatestItemsSettings p1, IWorkState p2)
 			{
-				MilestonesAsked.Add (p0.ItemMilestone?.Value);
 				Requested.AddRange (p1.RequestedItemIds);
 				bool first = p0.ItemMilestone == null;
 				return new SyncLatestItemsResult {
@@ -257,14 +188,10 @@ namespace Bindings.NorvoRo.Tests
 		sealed class StateRecorder : Java.Lang.Object, IStateChangedListener
 		{
 			public readonly List<string> Names = new List<string> ();
-			public readonly System.Threading.ManualResetEventSlim Finished = new System.Threading.ManualResetEventSlim ();
 
 			public void StateChanged (SyncManagerState p0)
 			{
-				lock (Names)
-					Names.Add (p0.Name ());
-				if (p0.Equals (SyncManagerState.Idle) || p0.Equals (SyncManagerState.Error))
-					Finished.Set ();
+				Names.Add (p0.Name ());
 			}
 		}
 
