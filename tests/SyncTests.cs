@@ -39,13 +39,13 @@ namespace Bindings.NorvoRo.Tests
 		[Fact]
 		public void PatchOfAnAppsItemMadeFromJsonGivesThePatchedItem ()
 		{
-			var item = Assert.IsType<JsonNoteItem> (SyncItemFactory.CreateSyncItem ("{\"id\": \"n7\", \"revisionNumber\": 3}", "org.example.notes.JsonNoteItem"));
+			var item = Assert.IsType<NoteItem> (SyncItemFactory.CreateSyncItem ("{\"id\": \"n7\", \"revisionNumber\": 3}", "org.example.notes.NoteItem"));
 			var patch = new SyncItemPatch { RevisionNumber = new Long (7) };
 			patch.Operations = new ArrayList { new Hashtable { { "op", "replace" }, { "path", "/isDeleted" }, { "value", true } } };
 
 			var patched = item.ApplyPatch (patch);
 
-			Assert.IsType<JsonNoteItem> (patched);
+			Assert.IsType<NoteItem> (patched);
 			Assert.Equal (("n7", true, 7L), (patched.Id, patched.IsDeleted, patched.RevisionNumber.LongValue ()));
 			Assert.Equal ((3L, false), (item.RevisionNumber.LongValue (), item.IsDeleted));
 		}
@@ -61,8 +61,12 @@ namespace Bindings.NorvoRo.Tests
 			return (repo, service, states, uploads, manager);
 		}
 
+		// Registered under a Java name of the app's, by which the library makes it from JSON.
+		[Register ("org/example/notes/NoteItem")]
 		internal sealed class NoteItem : JsonPatchableSyncItem
 		{
+			public NoteItem () { }
+
 			public NoteItem (string id)
 			{
 				Id = id;
@@ -72,14 +76,6 @@ namespace Bindings.NorvoRo.Tests
 
 			protected override bool IsEquivalentToCore (SyncItem other) => other != null && other.Id == Id && other.IsDeleted == IsDeleted;
 
-			protected override void ValidateCore () { }
-		}
-
-		[Register ("org/example/notes/JsonNoteItem")]
-		sealed class JsonNoteItem : JsonPatchableSyncItem
-		{
-			protected override SyncItem CloneCore () => new JsonNoteItem { Id = Id };
-			protected override bool IsEquivalentToCore (SyncItem other) => other?.Id == Id;
 			protected override void ValidateCore () { }
 		}
 

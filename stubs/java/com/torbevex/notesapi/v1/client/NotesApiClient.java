@@ -133,14 +133,9 @@ public final class NotesApiClient implements INotesApi {
         if (request.getSort() == NoteSort.MODIFIEDDESC) {
             found.sort(Comparator.comparing((NoteDto note) -> noteChanges.get(note.getId())).reversed());
         }
-        int from = 0;
-        if (request.getStart() != null) {
-            while (from < found.size() && !found.get(from).getId().equals(request.getStart().getNoteKey())) {
-                from++;
-            }
-            if (from == found.size()) {
-                return notFound("note", request.getStart().getNoteKey());
-            }
+        int from = request.getStart() == null ? 0 : startOf(found, NoteDto::getId, request.getStart().getNoteKey());
+        if (from < 0) {
+            return notFound("note", request.getStart().getNoteKey());
         }
         int to = request.getNoteLimit() == null ? found.size() : Math.min(from + Math.max(0, request.getNoteLimit()), found.size());
         boolean more = to < found.size();
@@ -311,14 +306,9 @@ public final class NotesApiClient implements INotesApi {
         } else if (sort == NotebookSort.TITLE) {
             found.sort(Comparator.comparing((NotebookDto notebook) -> String.valueOf(notebook.getTitle()), String.CASE_INSENSITIVE_ORDER));
         }
-        int from = 0;
-        if (request.getNext() != null) {
-            while (from < found.size() && !found.get(from).getId().equals(request.getNext())) {
-                from++;
-            }
-            if (from == found.size()) {
-                return notFound("notebook", request.getNext());
-            }
+        int from = request.getNext() == null ? 0 : startOf(found, NotebookDto::getId, request.getNext());
+        if (from < 0) {
+            return notFound("notebook", request.getNext());
         }
         int to = request.getLimit() == null ? found.size() : Math.min(from + Math.max(0, request.getLimit()), found.size());
         boolean more = to < found.size();
@@ -387,8 +377,7 @@ public final class NotesApiClient implements INotesApi {
             } else if (held != null && !Objects.equals(held.getRevision(), item.getRevision())) {
                 results.add(new SyncUploadItemDto(item.getId(), null, new SyncConflictDto(held), null));
             } else {
-                syncItems.put(item.getId(), new SyncItemDto(item.getId(), String.valueOf(++sequence), item.getData()));
-                syncChanges.put(item.getId(), sequence);
+                storeSyncItem(item);
                 results.add(new SyncUploadItemDto(item.getId(), new SyncSuccessDto(), null, null));
             }
         }
@@ -456,10 +445,7 @@ public final class NotesApiClient implements INotesApi {
             } else if (syncItems.containsKey(item.getId())) {
                 results.add(fail(ServiceErrors.CONFLICT, "A sync item with id '" + item.getId() + "' exists"));
             } else {
-                SyncItemDto stored = new SyncItemDto(item.getId(), String.valueOf(++sequence), item.getData());
-                syncItems.put(item.getId(), stored);
-                syncChanges.put(item.getId(), sequence);
-                results.add(new ServiceResultOfT<>(stored));
+                results.add(new ServiceResultOfT<>(storeSyncItem(item)));
             }
         }
         return new ServiceResultOfT<>(new CreateSyncItemsResponseDto(results));
@@ -479,6 +465,14 @@ public final class NotesApiClient implements INotesApi {
         notes.put(id, note);
         noteChanges.put(id, ++sequence);
         return note;
+    }
+
+    /** The item as held: its data under a new revision. */
+    private SyncItemDto storeSyncItem(SyncItemDto item) {
+        SyncItemDto stored = new SyncItemDto(item.getId(), String.valueOf(++sequence), item.getData());
+        syncItems.put(item.getId(), stored);
+        syncChanges.put(item.getId(), sequence);
+        return stored;
     }
 
     private NotebookDto storeNotebook(NotebookDto notebook) {
@@ -537,6 +531,16 @@ public final class NotesApiClient implements INotesApi {
             return invalid("The request names no sync server");
         }
         return serverId.equals(requestedServerId) ? null : notFound("sync server", requestedServerId);
+    }
+
+    /** Where the item with the key stands in the list, or -1. */
+    private static <T> int startOf(List<T> items, java.util.function.Function<T, String> id, String key) {
+        for (int i = 0; i < items.size(); i++) {
+            if (key.equals(id.apply(items.get(i)))) {
+                return i;
+            }
+        }
+        return -1;
     }
 
     private static <V> V or(V set, V was) {
